@@ -13,6 +13,1282 @@ namespace autovaha {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetVstup : global::System.Data.DataSet {
         
+        private vazeniDataTable tablevazeni;
+        
+        private vazeniServisDataTable tablevazeniServis;
+        
+        private samovazeniDataTable tablesamovazeni;
+        
+        private samovazeniKontrolaDataTable tablesamovazeniKontrola;
+        
+        private vazeniNoveDataTable tablevazeniNove;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetVstup() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vazeniDataTable vazeni {
+            get {
+                return this.tablevazeni;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vazeniServisDataTable vazeniServis {
+            get {
+                return this.tablevazeniServis;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public samovazeniDataTable samovazeni {
+            get {
+                return this.tablesamovazeni;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public samovazeniKontrolaDataTable samovazeniKontrola {
+            get {
+                return this.tablesamovazeniKontrola;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vazeniNoveDataTable vazeniNove {
+            get {
+                return this.tablevazeniNove;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetVstup";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetVstup.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tablevazeni = new vazeniDataTable();
+            base.Tables.Add(this.tablevazeni);
+            this.tablevazeniServis = new vazeniServisDataTable();
+            base.Tables.Add(this.tablevazeniServis);
+            this.tablesamovazeni = new samovazeniDataTable();
+            base.Tables.Add(this.tablesamovazeni);
+            this.tablesamovazeniKontrola = new samovazeniKontrolaDataTable();
+            base.Tables.Add(this.tablesamovazeniKontrola);
+            this.tablevazeniNove = new vazeniNoveDataTable();
+            base.Tables.Add(this.tablevazeniNove);
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class vazeniDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnCasPrijezd;
+            
+            private global::System.Data.DataColumn columnCasOdjezd;
+            
+            private global::System.Data.DataColumn columnSPZ;
+            
+            private global::System.Data.DataColumn columnVyvoz;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnICO;
+            
+            private global::System.Data.DataColumn columnDIC;
+            
+            private global::System.Data.DataColumn columnRidic;
+            
+            private global::System.Data.DataColumn columnDopravce;
+            
+            private global::System.Data.DataColumn columnPridanaTara;
+            
+            private global::System.Data.DataColumn columnKodZbozi;
+            
+            private global::System.Data.DataColumn columnNazevZbozi;
+            
+            private global::System.Data.DataColumn columnCenaMJ;
+            
+            private global::System.Data.DataColumn columnRucne;
+            
+            private global::System.Data.DataColumn columnHotovo;
+            
+            private global::System.Data.DataColumn columnObsluha;
+            
+            private global::System.Data.DataColumn columnPrijezdKg;
+            
+            private global::System.Data.DataColumn columnOdjezdKg;
+            
+            private global::System.Data.DataColumn columnDoklad;
+            
+            private global::System.Data.DataColumn columnFirmaObec;
+            
+            private global::System.Data.DataColumn columnFirmaPSC;
+            
+            private global::System.Data.DataColumn columnIDGuid;
+            
+            private global::System.Data.DataColumn columnNetto;
+            
+            private global::System.Data.DataColumn columnAkce;
+            
+            private global::System.Data.DataColumn columnMistoUrceni;
+            
+            private global::System.Data.DataColumn columnPozn;
+            
+            private global::System.Data.DataColumn columnVlhkost;
+            
+            private global::System.Data.DataColumn columnNecistoty;
+            
+            private global::System.Data.DataColumn columnAlibiPrijezd;
+            
+            private global::System.Data.DataColumn columnAlibiOdjezd;
+            
+            private global::System.Data.DataColumn columnSrazkaKg;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vazeniDataTable() {
+                this.TableName = "vazeni";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasPrijezdColumn {
+                get {
+                    return this.columnCasPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasOdjezdColumn {
+                get {
+                    return this.columnCasOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPZColumn {
+                get {
+                    return this.columnSPZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VyvozColumn {
+                get {
+                    return this.columnVyvoz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICOColumn {
+                get {
+                    return this.columnICO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICColumn {
+                get {
+                    return this.columnDIC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RidicColumn {
+                get {
+                    return this.columnRidic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DopravceColumn {
+                get {
+                    return this.columnDopravce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PridanaTaraColumn {
+                get {
+                    return this.columnPridanaTara;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KodZboziColumn {
+                get {
+                    return this.columnKodZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NazevZboziColumn {
+                get {
+                    return this.columnNazevZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CenaMJColumn {
+                get {
+                    return this.columnCenaMJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RucneColumn {
+                get {
+                    return this.columnRucne;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HotovoColumn {
+                get {
+                    return this.columnHotovo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObsluhaColumn {
+                get {
+                    return this.columnObsluha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrijezdKgColumn {
+                get {
+                    return this.columnPrijezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OdjezdKgColumn {
+                get {
+                    return this.columnOdjezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DokladColumn {
+                get {
+                    return this.columnDoklad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaObecColumn {
+                get {
+                    return this.columnFirmaObec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaPSCColumn {
+                get {
+                    return this.columnFirmaPSC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDGuidColumn {
+                get {
+                    return this.columnIDGuid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoColumn {
+                get {
+                    return this.columnNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AkceColumn {
+                get {
+                    return this.columnAkce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MistoUrceniColumn {
+                get {
+                    return this.columnMistoUrceni;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PoznColumn {
+                get {
+                    return this.columnPozn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostColumn {
+                get {
+                    return this.columnVlhkost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NecistotyColumn {
+                get {
+                    return this.columnNecistoty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlibiPrijezdColumn {
+                get {
+                    return this.columnAlibiPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlibiOdjezdColumn {
+                get {
+                    return this.columnAlibiOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrazkaKgColumn {
+                get {
+                    return this.columnSrazkaKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vazeniRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vazeniRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCasPrijezd = new global::System.Data.DataColumn("CasPrijezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasPrijezd);
+                this.columnCasOdjezd = new global::System.Data.DataColumn("CasOdjezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasOdjezd);
+                this.columnSPZ = new global::System.Data.DataColumn("SPZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPZ);
+                this.columnVyvoz = new global::System.Data.DataColumn("Vyvoz", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVyvoz);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnICO = new global::System.Data.DataColumn("ICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICO);
+                this.columnDIC = new global::System.Data.DataColumn("DIC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIC);
+                this.columnRidic = new global::System.Data.DataColumn("Ridic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRidic);
+                this.columnDopravce = new global::System.Data.DataColumn("Dopravce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDopravce);
+                this.columnPridanaTara = new global::System.Data.DataColumn("PridanaTara", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPridanaTara);
+                this.columnKodZbozi = new global::System.Data.DataColumn("KodZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKodZbozi);
+                this.columnNazevZbozi = new global::System.Data.DataColumn("NazevZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNazevZbozi);
+                this.columnCenaMJ = new global::System.Data.DataColumn("CenaMJ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCenaMJ);
+                this.columnRucne = new global::System.Data.DataColumn("Rucne", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRucne);
+                this.columnHotovo = new global::System.Data.DataColumn("Hotovo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHotovo);
+                this.columnObsluha = new global::System.Data.DataColumn("Obsluha", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObsluha);
+                this.columnPrijezdKg = new global::System.Data.DataColumn("PrijezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrijezdKg);
+                this.columnOdjezdKg = new global::System.Data.DataColumn("OdjezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdjezdKg);
+                this.columnDoklad = new global::System.Data.DataColumn("Doklad", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoklad);
+                this.columnFirmaObec = new global::System.Data.DataColumn("FirmaObec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaObec);
+                this.columnFirmaPSC = new global::System.Data.DataColumn("FirmaPSC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaPSC);
+                this.columnIDGuid = new global::System.Data.DataColumn("IDGuid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDGuid);
+                this.columnNetto = new global::System.Data.DataColumn("Netto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetto);
+                this.columnAkce = new global::System.Data.DataColumn("Akce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAkce);
+                this.columnMistoUrceni = new global::System.Data.DataColumn("MistoUrceni", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMistoUrceni);
+                this.columnPozn = new global::System.Data.DataColumn("Pozn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPozn);
+                this.columnVlhkost = new global::System.Data.DataColumn("Vlhkost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkost);
+                this.columnNecistoty = new global::System.Data.DataColumn("Necistoty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNecistoty);
+                this.columnAlibiPrijezd = new global::System.Data.DataColumn("AlibiPrijezd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlibiPrijezd);
+                this.columnAlibiOdjezd = new global::System.Data.DataColumn("AlibiOdjezd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlibiOdjezd);
+                this.columnSrazkaKg = new global::System.Data.DataColumn("SrazkaKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrazkaKg);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class vazeniServisDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnCasPrijezd;
+            
+            private global::System.Data.DataColumn columnCasOdjezd;
+            
+            private global::System.Data.DataColumn columnSPZ;
+            
+            private global::System.Data.DataColumn columnVyvoz;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnICO;
+            
+            private global::System.Data.DataColumn columnDIC;
+            
+            private global::System.Data.DataColumn columnRidic;
+            
+            private global::System.Data.DataColumn columnDopravce;
+            
+            private global::System.Data.DataColumn columnPridanaTara;
+            
+            private global::System.Data.DataColumn columnKodZbozi;
+            
+            private global::System.Data.DataColumn columnNazevZbozi;
+            
+            private global::System.Data.DataColumn columnCenaMJ;
+            
+            private global::System.Data.DataColumn columnRucne;
+            
+            private global::System.Data.DataColumn columnHotovo;
+            
+            private global::System.Data.DataColumn columnObsluha;
+            
+            private global::System.Data.DataColumn columnPrijezdKg;
+            
+            private global::System.Data.DataColumn columnOdjezdKg;
+            
+            private global::System.Data.DataColumn columnDoklad;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vazeniServisDataTable() {
+                this.TableName = "vazeniServis";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasPrijezdColumn {
+                get {
+                    return this.columnCasPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasOdjezdColumn {
+                get {
+                    return this.columnCasOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPZColumn {
+                get {
+                    return this.columnSPZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VyvozColumn {
+                get {
+                    return this.columnVyvoz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICOColumn {
+                get {
+                    return this.columnICO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICColumn {
+                get {
+                    return this.columnDIC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RidicColumn {
+                get {
+                    return this.columnRidic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DopravceColumn {
+                get {
+                    return this.columnDopravce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PridanaTaraColumn {
+                get {
+                    return this.columnPridanaTara;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KodZboziColumn {
+                get {
+                    return this.columnKodZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NazevZboziColumn {
+                get {
+                    return this.columnNazevZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CenaMJColumn {
+                get {
+                    return this.columnCenaMJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RucneColumn {
+                get {
+                    return this.columnRucne;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HotovoColumn {
+                get {
+                    return this.columnHotovo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObsluhaColumn {
+                get {
+                    return this.columnObsluha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrijezdKgColumn {
+                get {
+                    return this.columnPrijezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OdjezdKgColumn {
+                get {
+                    return this.columnOdjezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DokladColumn {
+                get {
+                    return this.columnDoklad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vazeniServisRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vazeniServisRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnCasPrijezd = new global::System.Data.DataColumn("CasPrijezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasPrijezd);
+                this.columnCasOdjezd = new global::System.Data.DataColumn("CasOdjezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasOdjezd);
+                this.columnSPZ = new global::System.Data.DataColumn("SPZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPZ);
+                this.columnVyvoz = new global::System.Data.DataColumn("Vyvoz", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVyvoz);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnICO = new global::System.Data.DataColumn("ICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICO);
+                this.columnDIC = new global::System.Data.DataColumn("DIC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIC);
+                this.columnRidic = new global::System.Data.DataColumn("Ridic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRidic);
+                this.columnDopravce = new global::System.Data.DataColumn("Dopravce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDopravce);
+                this.columnPridanaTara = new global::System.Data.DataColumn("PridanaTara", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPridanaTara);
+                this.columnKodZbozi = new global::System.Data.DataColumn("KodZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKodZbozi);
+                this.columnNazevZbozi = new global::System.Data.DataColumn("NazevZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNazevZbozi);
+                this.columnCenaMJ = new global::System.Data.DataColumn("CenaMJ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCenaMJ);
+                this.columnRucne = new global::System.Data.DataColumn("Rucne", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRucne);
+                this.columnHotovo = new global::System.Data.DataColumn("Hotovo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHotovo);
+                this.columnObsluha = new global::System.Data.DataColumn("Obsluha", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObsluha);
+                this.columnPrijezdKg = new global::System.Data.DataColumn("PrijezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrijezdKg);
+                this.columnOdjezdKg = new global::System.Data.DataColumn("OdjezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdjezdKg);
+                this.columnDoklad = new global::System.Data.DataColumn("Doklad", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoklad);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class samovazeniDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnIDPar;
+            
+            private global::System.Data.DataColumn columnPreneseno;
+            
+            private global::System.Data.DataColumn columnCasPrijezd;
+            
+            private global::System.Data.DataColumn columnPrijezdKg;
+            
+            private global::System.Data.DataColumn columnOdjezdKg;
+            
+            private global::System.Data.DataColumn columnSPZ;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnICO;
+            
+            private global::System.Data.DataColumn columnDIC;
+            
+            private global::System.Data.DataColumn columnFirmaObec;
+            
+            private global::System.Data.DataColumn columnFirmaPSC;
+            
+            private global::System.Data.DataColumn columnRidic;
+            
+            private global::System.Data.DataColumn columnDopravce;
+            
+            private global::System.Data.DataColumn columnKodZbozi;
+            
+            private global::System.Data.DataColumn columnNazevZbozi;
+            
+            private global::System.Data.DataColumn columnAkce;
+            
+            private global::System.Data.DataColumn columnMistoUrceni;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public samovazeniDataTable() {
+                this.TableName = "samovazeni";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDParColumn {
+                get {
+                    return this.columnIDPar;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrenesenoColumn {
+                get {
+                    return this.columnPreneseno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasPrijezdColumn {
+                get {
+                    return this.columnCasPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrijezdKgColumn {
+                get {
+                    return this.columnPrijezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OdjezdKgColumn {
+                get {
+                    return this.columnOdjezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPZColumn {
+                get {
+                    return this.columnSPZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICOColumn {
+                get {
+                    return this.columnICO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICColumn {
+                get {
+                    return this.columnDIC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaObecColumn {
+                get {
+                    return this.columnFirmaObec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaPSCColumn {
+                get {
+                    return this.columnFirmaPSC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RidicColumn {
+                get {
+                    return this.columnRidic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DopravceColumn {
+                get {
+                    return this.columnDopravce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KodZboziColumn {
+                get {
+                    return this.columnKodZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NazevZboziColumn {
+                get {
+                    return this.columnNazevZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AkceColumn {
+                get {
+                    return this.columnAkce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MistoUrceniColumn {
+                get {
+                    return this.columnMistoUrceni;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnIDPar = new global::System.Data.DataColumn("IDPar", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDPar);
+                base.Columns.Add(new global::System.Data.DataColumn("Sparovano", typeof(bool), null, global::System.Data.MappingType.Element));
+                this.columnPreneseno = new global::System.Data.DataColumn("Preneseno", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPreneseno);
+                this.columnCasPrijezd = new global::System.Data.DataColumn("CasPrijezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasPrijezd);
+                this.columnPrijezdKg = new global::System.Data.DataColumn("PrijezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrijezdKg);
+                this.columnOdjezdKg = new global::System.Data.DataColumn("OdjezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdjezdKg);
+                this.columnSPZ = new global::System.Data.DataColumn("SPZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPZ);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnICO = new global::System.Data.DataColumn("ICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICO);
+                this.columnDIC = new global::System.Data.DataColumn("DIC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIC);
+                this.columnFirmaObec = new global::System.Data.DataColumn("FirmaObec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaObec);
+                this.columnFirmaPSC = new global::System.Data.DataColumn("FirmaPSC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaPSC);
+                this.columnRidic = new global::System.Data.DataColumn("Ridic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRidic);
+                this.columnDopravce = new global::System.Data.DataColumn("Dopravce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDopravce);
+                this.columnKodZbozi = new global::System.Data.DataColumn("KodZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKodZbozi);
+                this.columnNazevZbozi = new global::System.Data.DataColumn("NazevZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNazevZbozi);
+                this.columnAkce = new global::System.Data.DataColumn("Akce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAkce);
+                this.columnMistoUrceni = new global::System.Data.DataColumn("MistoUrceni", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMistoUrceni);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class samovazeniKontrolaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIDPar;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public samovazeniKontrolaDataTable() {
+                this.TableName = "samovazeniKontrola";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDParColumn {
+                get {
+                    return this.columnIDPar;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIDPar = new global::System.Data.DataColumn("IDPar", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDPar);
+                base.Columns.Add(new global::System.Data.DataColumn("pocet", typeof(int), null, global::System.Data.MappingType.Element));
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class vazeniNoveDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIDGuid;
+            
+            private global::System.Data.DataColumn columnDoklad;
+            
+            private global::System.Data.DataColumn columnCasPrijezd;
+            
+            private global::System.Data.DataColumn columnCasOdjezd;
+            
+            private global::System.Data.DataColumn columnSPZ;
+            
+            private global::System.Data.DataColumn columnVyvoz;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnICO;
+            
+            private global::System.Data.DataColumn columnDIC;
+            
+            private global::System.Data.DataColumn columnRidic;
+            
+            private global::System.Data.DataColumn columnDopravce;
+            
+            private global::System.Data.DataColumn columnPridanaTara;
+            
+            private global::System.Data.DataColumn columnKodZbozi;
+            
+            private global::System.Data.DataColumn columnNazevZbozi;
+            
+            private global::System.Data.DataColumn columnCenaMJ;
+            
+            private global::System.Data.DataColumn columnRucne;
+            
+            private global::System.Data.DataColumn columnHotovo;
+            
+            private global::System.Data.DataColumn columnObsluha;
+            
+            private global::System.Data.DataColumn columnPrijezdKg;
+            
+            private global::System.Data.DataColumn columnOdjezdKg;
+            
+            private global::System.Data.DataColumn columnFirmaObec;
+            
+            private global::System.Data.DataColumn columnFirmaPSC;
+            
+            private global::System.Data.DataColumn columnAkce;
+            
+            private global::System.Data.DataColumn columnMistoUrceni;
+            
+            private global::System.Data.DataColumn columnPozn;
+            
+            private global::System.Data.DataColumn columnVlhkost;
+            
+            private global::System.Data.DataColumn columnNecistoty;
+            
+            private global::System.Data.DataColumn columnVlhkostHranice;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vazeniNoveDataTable() {
+                this.TableName = "vazeniNove";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDGuidColumn {
+                get {
+                    return this.columnIDGuid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DokladColumn {
+                get {
+                    return this.columnDoklad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasPrijezdColumn {
+                get {
+                    return this.columnCasPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasOdjezdColumn {
+                get {
+                    return this.columnCasOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPZColumn {
+                get {
+                    return this.columnSPZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VyvozColumn {
+                get {
+                    return this.columnVyvoz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICOColumn {
+                get {
+                    return this.columnICO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICColumn {
+                get {
+                    return this.columnDIC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RidicColumn {
+                get {
+                    return this.columnRidic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DopravceColumn {
+                get {
+                    return this.columnDopravce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PridanaTaraColumn {
+                get {
+                    return this.columnPridanaTara;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KodZboziColumn {
+                get {
+                    return this.columnKodZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NazevZboziColumn {
+                get {
+                    return this.columnNazevZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CenaMJColumn {
+                get {
+                    return this.columnCenaMJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RucneColumn {
+                get {
+                    return this.columnRucne;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HotovoColumn {
+                get {
+                    return this.columnHotovo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObsluhaColumn {
+                get {
+                    return this.columnObsluha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrijezdKgColumn {
+                get {
+                    return this.columnPrijezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OdjezdKgColumn {
+                get {
+                    return this.columnOdjezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaObecColumn {
+                get {
+                    return this.columnFirmaObec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaPSCColumn {
+                get {
+                    return this.columnFirmaPSC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AkceColumn {
+                get {
+                    return this.columnAkce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MistoUrceniColumn {
+                get {
+                    return this.columnMistoUrceni;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PoznColumn {
+                get {
+                    return this.columnPozn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostColumn {
+                get {
+                    return this.columnVlhkost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NecistotyColumn {
+                get {
+                    return this.columnNecistoty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostHraniceColumn {
+                get {
+                    return this.columnVlhkostHranice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIDGuid = new global::System.Data.DataColumn("IDGuid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDGuid);
+                this.columnDoklad = new global::System.Data.DataColumn("Doklad", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoklad);
+                this.columnCasPrijezd = new global::System.Data.DataColumn("CasPrijezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasPrijezd);
+                this.columnCasOdjezd = new global::System.Data.DataColumn("CasOdjezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasOdjezd);
+                this.columnSPZ = new global::System.Data.DataColumn("SPZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPZ);
+                this.columnVyvoz = new global::System.Data.DataColumn("Vyvoz", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVyvoz);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnICO = new global::System.Data.DataColumn("ICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICO);
+                this.columnDIC = new global::System.Data.DataColumn("DIC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIC);
+                this.columnRidic = new global::System.Data.DataColumn("Ridic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRidic);
+                this.columnDopravce = new global::System.Data.DataColumn("Dopravce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDopravce);
+                this.columnPridanaTara = new global::System.Data.DataColumn("PridanaTara", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPridanaTara);
+                this.columnKodZbozi = new global::System.Data.DataColumn("KodZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKodZbozi);
+                this.columnNazevZbozi = new global::System.Data.DataColumn("NazevZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNazevZbozi);
+                this.columnCenaMJ = new global::System.Data.DataColumn("CenaMJ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCenaMJ);
+                this.columnRucne = new global::System.Data.DataColumn("Rucne", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRucne);
+                this.columnHotovo = new global::System.Data.DataColumn("Hotovo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHotovo);
+                this.columnObsluha = new global::System.Data.DataColumn("Obsluha", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObsluha);
+                this.columnPrijezdKg = new global::System.Data.DataColumn("PrijezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrijezdKg);
+                this.columnOdjezdKg = new global::System.Data.DataColumn("OdjezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdjezdKg);
+                this.columnFirmaObec = new global::System.Data.DataColumn("FirmaObec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaObec);
+                this.columnFirmaPSC = new global::System.Data.DataColumn("FirmaPSC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaPSC);
+                this.columnAkce = new global::System.Data.DataColumn("Akce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAkce);
+                this.columnMistoUrceni = new global::System.Data.DataColumn("MistoUrceni", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMistoUrceni);
+                this.columnPozn = new global::System.Data.DataColumn("Pozn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPozn);
+                this.columnVlhkost = new global::System.Data.DataColumn("Vlhkost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkost);
+                this.columnNecistoty = new global::System.Data.DataColumn("Necistoty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNecistoty);
+                this.columnVlhkostHranice = new global::System.Data.DataColumn("VlhkostHranice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkostHranice);
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -24,6 +1300,12 @@ namespace autovaha {
             /// setter dereferences it, so it has to be set before any property is used.
             /// </summary>
             private vazeniDataTable tablevazeni;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal vazeniRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevazeni = ((vazeniDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Dopravce {
@@ -1094,6 +2376,478 @@ namespace autovaha {
                     this[this.tablevazeniServis.DokladColumn] = value;
                 }
             }
+        }
+    }
+}
+
+
+namespace autovaha.DataSetVstupTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class samovazeniTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlServerCe.SqlCeDataAdapter _adapter;
+        
+        private global::System.Data.SqlServerCe.SqlCeConnection _connection;
+        
+        private global::System.Data.SqlServerCe.SqlCeCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public samovazeniTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlServerCe.SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlServerCe.SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlServerCe.SqlCeCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlServerCe.SqlCeDataAdapter();
+            this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [samovazeni] WHERE ([ID] = @Original_ID)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_ID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [samovazeni] SET [IDPar] = @IDPar, [Sparovano] = @Sparovano, [Preneseno] = @Preneseno, [CasPrijezd] = @CasPrijezd, [PrijezdKg] = @PrijezdKg, [OdjezdKg] = @OdjezdKg, [SPZ] = @SPZ, [Firma] = @Firma, [ICO] = @ICO, [DIC] = @DIC, [FirmaObec] = @FirmaObec, [FirmaPSC] = @FirmaPSC, [Ridic] = @Ridic, [Dopravce] = @Dopravce, [KodZbozi] = @KodZbozi, [NazevZbozi] = @NazevZbozi, [Akce] = @Akce, [MistoUrceni] = @MistoUrceni WHERE ([ID] = @Original_ID)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@IDPar", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "IDPar", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Sparovano", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Sparovano", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Preneseno", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Preneseno", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@CasPrijezd", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CasPrijezd", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@PrijezdKg", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "PrijezdKg", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@OdjezdKg", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "OdjezdKg", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@SPZ", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "SPZ", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Firma", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Firma", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@ICO", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ICO", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@DIC", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DIC", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@FirmaObec", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "FirmaObec", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@FirmaPSC", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "FirmaPSC", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Ridic", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Ridic", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Dopravce", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Dopravce", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@KodZbozi", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "KodZbozi", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@NazevZbozi", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "NazevZbozi", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Akce", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Akce", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@MistoUrceni", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "MistoUrceni", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_ID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ID", global::System.Data.DataRowVersion.Original, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.SqlServerCe.SqlCeConnection();
+            this._connection.ConnectionString = global::autovaha.Properties.Settings.Default.autovahaConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT [ID], [IDPar], [Sparovano], [Preneseno], [CasPrijezd], [PrijezdKg], [OdjezdKg], [SPZ], [Firma], [ICO], [DIC], [FirmaObec], [FirmaPSC], [Ridic], [Dopravce], [KodZbozi], [NazevZbozi], [Akce], [MistoUrceni] FROM [samovazeni]";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(DataSetVstup.samovazeniDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(DataSetVstup dataSet) {
+            return this.Adapter.Update(dataSet, "samovazeni");
+        }
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class samovazeniKontrolaTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlServerCe.SqlCeDataAdapter _adapter;
+        
+        private global::System.Data.SqlServerCe.SqlCeConnection _connection;
+        
+        private global::System.Data.SqlServerCe.SqlCeCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public samovazeniKontrolaTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlServerCe.SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlServerCe.SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlServerCe.SqlCeCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlServerCe.SqlCeDataAdapter();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.SqlServerCe.SqlCeConnection();
+            this._connection.ConnectionString = global::autovaha.Properties.Settings.Default.autovahaConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT IDPar, COUNT(*) AS pocet FROM samovazeni WHERE (IDPar <> 0) AND (IDPar <> -1) GROUP BY IDPar";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(DataSetVstup.samovazeniKontrolaDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class vazeniNoveTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlServerCe.SqlCeDataAdapter _adapter;
+        
+        private global::System.Data.SqlServerCe.SqlCeConnection _connection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public vazeniNoveTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlServerCe.SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlServerCe.SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlServerCe.SqlCeDataAdapter();
+            this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Vazeni] ([IDGuid], [Doklad], [CasPrijezd], [CasOdjezd], [SPZ], [Vyvoz], [Firma], [ICO], [DIC], [Ridic], [Dopravce], [PridanaTara], [KodZbozi], [NazevZbozi], [CenaMJ], [Rucne], [Hotovo], [Obsluha], [PrijezdKg], [OdjezdKg], [FirmaObec], [FirmaPSC], [Akce], [MistoUrceni], [Pozn], [Vlhkost], [Necistoty], [VlhkostHranice]) VALUES (@IDGuid, @Doklad, @CasPrijezd, @CasOdjezd, @SPZ, @Vyvoz, @Firma, @ICO, @DIC, @Ridic, @Dopravce, @PridanaTara, @KodZbozi, @NazevZbozi, @CenaMJ, @Rucne, @Hotovo, @Obsluha, @PrijezdKg, @OdjezdKg, @FirmaObec, @FirmaPSC, @Akce, @MistoUrceni, @Pozn, @Vlhkost, @Necistoty, @VlhkostHranice)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@IDGuid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "IDGuid", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Doklad", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Doklad", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@CasPrijezd", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CasPrijezd", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@CasOdjezd", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CasOdjezd", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@SPZ", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "SPZ", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Vyvoz", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Vyvoz", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Firma", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Firma", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@ICO", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "ICO", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@DIC", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "DIC", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Ridic", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Ridic", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Dopravce", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Dopravce", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@PridanaTara", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "PridanaTara", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@KodZbozi", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "KodZbozi", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@NazevZbozi", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "NazevZbozi", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@CenaMJ", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "CenaMJ", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Rucne", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Rucne", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Hotovo", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Hotovo", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Obsluha", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Obsluha", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@PrijezdKg", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "PrijezdKg", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@OdjezdKg", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "OdjezdKg", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@FirmaObec", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "FirmaObec", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@FirmaPSC", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "FirmaPSC", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Akce", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Akce", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@MistoUrceni", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "MistoUrceni", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Pozn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Pozn", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Vlhkost", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Vlhkost", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Necistoty", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "Necistoty", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VlhkostHranice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, "VlhkostHranice", global::System.Data.DataRowVersion.Current, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.SqlServerCe.SqlCeConnection();
+            this._connection.ConnectionString = global::autovaha.Properties.Settings.Default.autovahaConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(DataSetVstup dataSet) {
+            return this.Adapter.Update(dataSet, "vazeniNove");
+        }
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class AppInfoTableAdapter : global::System.ComponentModel.Component {
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class KodyVstupuTableAdapter : global::System.ComponentModel.Component {
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class vazeniServisTableAdapter : global::System.ComponentModel.Component {
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class vazeniTableAdapter : global::System.ComponentModel.Component {
+    }
+    
+    /// <summary>
+    ///TableAdapterManager is used to coordinate TableAdapters in the dataset to enable Hierarchical Update scenarios
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapterManager")]
+    public partial class TableAdapterManager : global::System.ComponentModel.Component {
+        
+        private UpdateOrderOption _updateOrder;
+        
+        private AppInfoTableAdapter _appInfoTableAdapter;
+        
+        private KodyVstupuTableAdapter _kodyVstupuTableAdapter;
+        
+        private samovazeniTableAdapter _samovazeniTableAdapter;
+        
+        private vazeniNoveTableAdapter _vazeniNoveTableAdapter;
+        
+        private vazeniServisTableAdapter _vazeniServisTableAdapter;
+        
+        private vazeniTableAdapter _vazeniTableAdapter;
+        
+        private bool _backupDataSetBeforeUpdate;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public UpdateOrderOption UpdateOrder {
+            get {
+                return this._updateOrder;
+            }
+            set {
+                this._updateOrder = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public AppInfoTableAdapter AppInfoTableAdapter {
+            get {
+                return this._appInfoTableAdapter;
+            }
+            set {
+                this._appInfoTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public KodyVstupuTableAdapter KodyVstupuTableAdapter {
+            get {
+                return this._kodyVstupuTableAdapter;
+            }
+            set {
+                this._kodyVstupuTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public samovazeniTableAdapter samovazeniTableAdapter {
+            get {
+                return this._samovazeniTableAdapter;
+            }
+            set {
+                this._samovazeniTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public vazeniNoveTableAdapter vazeniNoveTableAdapter {
+            get {
+                return this._vazeniNoveTableAdapter;
+            }
+            set {
+                this._vazeniNoveTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public vazeniServisTableAdapter vazeniServisTableAdapter {
+            get {
+                return this._vazeniServisTableAdapter;
+            }
+            set {
+                this._vazeniServisTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public vazeniTableAdapter vazeniTableAdapter {
+            get {
+                return this._vazeniTableAdapter;
+            }
+            set {
+                this._vazeniTableAdapter = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool BackupDataSetBeforeUpdate {
+            get {
+                return this._backupDataSetBeforeUpdate;
+            }
+            set {
+                this._backupDataSetBeforeUpdate = value;
+            }
+        }
+        
+        /// <summary>
+        ///Update Order Option
+        ///</summary>
+        public enum UpdateOrderOption {
+            
+            InsertUpdateDelete = 0,
+            
+            UpdateInsertDelete = 1,
         }
     }
 }

@@ -22,6 +22,12 @@ namespace autovaha {
             samovazeniTableAdapter.Update(dataSetVstup);
         }
 
+        // Mono's ContainerControl.Validate does nothing and its grid commits no cell on
+        // Validating, so the cell being edited is committed here.
+        private new bool Validate() {
+            return samovazeniDataGridView.EndEdit();
+        }
+
         private void FormParovaniSamovazeni_Load(object sender, EventArgs e) {
             // ClearBeforeFill is set, so reloading replaces the rows instead of appending them.
             samovazeniTableAdapter.Fill(dataSetVstup.samovazeni);

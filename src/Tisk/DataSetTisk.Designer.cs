@@ -12,6 +12,1215 @@ namespace autovaha.Tisk {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetTisk : global::System.Data.DataSet {
         
+        private vazeniDataTable tablevazeni;
+        
+        private vazeniDenDataTable tablevazeniDen;
+        
+        private ExpediceDataTable tableExpedice;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetTisk() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vazeniDataTable vazeni {
+            get {
+                return this.tablevazeni;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vazeniDenDataTable vazeniDen {
+            get {
+                return this.tablevazeniDen;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ExpediceDataTable Expedice {
+            get {
+                return this.tableExpedice;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetTisk";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetTisk.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tablevazeni = new vazeniDataTable();
+            base.Tables.Add(this.tablevazeni);
+            this.tablevazeniDen = new vazeniDenDataTable();
+            base.Tables.Add(this.tablevazeniDen);
+            this.tableExpedice = new ExpediceDataTable();
+            base.Tables.Add(this.tableExpedice);
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class vazeniDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnCasPrijezd;
+            
+            private global::System.Data.DataColumn columnCasOdjezd;
+            
+            private global::System.Data.DataColumn columnSPZ;
+            
+            private global::System.Data.DataColumn columnVyvoz;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnICO;
+            
+            private global::System.Data.DataColumn columnDIC;
+            
+            private global::System.Data.DataColumn columnRidic;
+            
+            private global::System.Data.DataColumn columnDopravce;
+            
+            private global::System.Data.DataColumn columnPridanaTara;
+            
+            private global::System.Data.DataColumn columnKodZbozi;
+            
+            private global::System.Data.DataColumn columnNazevZbozi;
+            
+            private global::System.Data.DataColumn columnCenaMJ;
+            
+            private global::System.Data.DataColumn columnRucne;
+            
+            private global::System.Data.DataColumn columnHotovo;
+            
+            private global::System.Data.DataColumn columnObsluha;
+            
+            private global::System.Data.DataColumn columnPrijezdKg;
+            
+            private global::System.Data.DataColumn columnOdjezdKg;
+            
+            private global::System.Data.DataColumn columnDoklad;
+            
+            private global::System.Data.DataColumn columnFirmaObec;
+            
+            private global::System.Data.DataColumn columnFirmaPSC;
+            
+            private global::System.Data.DataColumn columnIDGuid;
+            
+            private global::System.Data.DataColumn columnAkce;
+            
+            private global::System.Data.DataColumn columnMistoUrceni;
+            
+            private global::System.Data.DataColumn columnPozn;
+            
+            private global::System.Data.DataColumn columnCeleJmeno;
+            
+            private global::System.Data.DataColumn columnVlhkost;
+            
+            private global::System.Data.DataColumn columnNecistoty;
+            
+            private global::System.Data.DataColumn columnNetto;
+            
+            private global::System.Data.DataColumn columnVlhkostHranice;
+            
+            private global::System.Data.DataColumn columnNettoSupr;
+            
+            private global::System.Data.DataColumn columnKcCelkemNetto;
+            
+            private global::System.Data.DataColumn columnAlibiPrijezd;
+            
+            private global::System.Data.DataColumn columnAlibiOdjezd;
+            
+            private global::System.Data.DataColumn columnSrazkaKg;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vazeniDataTable() {
+                this.TableName = "vazeni";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasPrijezdColumn {
+                get {
+                    return this.columnCasPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasOdjezdColumn {
+                get {
+                    return this.columnCasOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPZColumn {
+                get {
+                    return this.columnSPZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VyvozColumn {
+                get {
+                    return this.columnVyvoz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICOColumn {
+                get {
+                    return this.columnICO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICColumn {
+                get {
+                    return this.columnDIC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RidicColumn {
+                get {
+                    return this.columnRidic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DopravceColumn {
+                get {
+                    return this.columnDopravce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PridanaTaraColumn {
+                get {
+                    return this.columnPridanaTara;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KodZboziColumn {
+                get {
+                    return this.columnKodZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NazevZboziColumn {
+                get {
+                    return this.columnNazevZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CenaMJColumn {
+                get {
+                    return this.columnCenaMJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RucneColumn {
+                get {
+                    return this.columnRucne;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HotovoColumn {
+                get {
+                    return this.columnHotovo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObsluhaColumn {
+                get {
+                    return this.columnObsluha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrijezdKgColumn {
+                get {
+                    return this.columnPrijezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OdjezdKgColumn {
+                get {
+                    return this.columnOdjezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DokladColumn {
+                get {
+                    return this.columnDoklad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaObecColumn {
+                get {
+                    return this.columnFirmaObec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaPSCColumn {
+                get {
+                    return this.columnFirmaPSC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDGuidColumn {
+                get {
+                    return this.columnIDGuid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AkceColumn {
+                get {
+                    return this.columnAkce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MistoUrceniColumn {
+                get {
+                    return this.columnMistoUrceni;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PoznColumn {
+                get {
+                    return this.columnPozn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CeleJmenoColumn {
+                get {
+                    return this.columnCeleJmeno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostColumn {
+                get {
+                    return this.columnVlhkost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NecistotyColumn {
+                get {
+                    return this.columnNecistoty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoColumn {
+                get {
+                    return this.columnNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostHraniceColumn {
+                get {
+                    return this.columnVlhkostHranice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoSuprColumn {
+                get {
+                    return this.columnNettoSupr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KcCelkemNettoColumn {
+                get {
+                    return this.columnKcCelkemNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlibiPrijezdColumn {
+                get {
+                    return this.columnAlibiPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlibiOdjezdColumn {
+                get {
+                    return this.columnAlibiOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrazkaKgColumn {
+                get {
+                    return this.columnSrazkaKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vazeniRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vazeniRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCasPrijezd = new global::System.Data.DataColumn("CasPrijezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasPrijezd);
+                this.columnCasOdjezd = new global::System.Data.DataColumn("CasOdjezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasOdjezd);
+                this.columnSPZ = new global::System.Data.DataColumn("SPZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPZ);
+                this.columnVyvoz = new global::System.Data.DataColumn("Vyvoz", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVyvoz);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnICO = new global::System.Data.DataColumn("ICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICO);
+                this.columnDIC = new global::System.Data.DataColumn("DIC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIC);
+                this.columnRidic = new global::System.Data.DataColumn("Ridic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRidic);
+                this.columnDopravce = new global::System.Data.DataColumn("Dopravce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDopravce);
+                this.columnPridanaTara = new global::System.Data.DataColumn("PridanaTara", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPridanaTara);
+                this.columnKodZbozi = new global::System.Data.DataColumn("KodZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKodZbozi);
+                this.columnNazevZbozi = new global::System.Data.DataColumn("NazevZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNazevZbozi);
+                this.columnCenaMJ = new global::System.Data.DataColumn("CenaMJ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCenaMJ);
+                this.columnRucne = new global::System.Data.DataColumn("Rucne", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRucne);
+                this.columnHotovo = new global::System.Data.DataColumn("Hotovo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHotovo);
+                this.columnObsluha = new global::System.Data.DataColumn("Obsluha", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObsluha);
+                this.columnPrijezdKg = new global::System.Data.DataColumn("PrijezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrijezdKg);
+                this.columnOdjezdKg = new global::System.Data.DataColumn("OdjezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdjezdKg);
+                this.columnDoklad = new global::System.Data.DataColumn("Doklad", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoklad);
+                this.columnFirmaObec = new global::System.Data.DataColumn("FirmaObec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaObec);
+                this.columnFirmaPSC = new global::System.Data.DataColumn("FirmaPSC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaPSC);
+                this.columnIDGuid = new global::System.Data.DataColumn("IDGuid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDGuid);
+                this.columnAkce = new global::System.Data.DataColumn("Akce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAkce);
+                this.columnMistoUrceni = new global::System.Data.DataColumn("MistoUrceni", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMistoUrceni);
+                this.columnPozn = new global::System.Data.DataColumn("Pozn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPozn);
+                this.columnCeleJmeno = new global::System.Data.DataColumn("CeleJmeno", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCeleJmeno);
+                this.columnVlhkost = new global::System.Data.DataColumn("Vlhkost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkost);
+                this.columnNecistoty = new global::System.Data.DataColumn("Necistoty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNecistoty);
+                this.columnNetto = new global::System.Data.DataColumn("Netto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetto);
+                this.columnVlhkostHranice = new global::System.Data.DataColumn("VlhkostHranice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkostHranice);
+                this.columnNettoSupr = new global::System.Data.DataColumn("NettoSupr", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettoSupr);
+                this.columnKcCelkemNetto = new global::System.Data.DataColumn("KcCelkemNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKcCelkemNetto);
+                this.columnAlibiPrijezd = new global::System.Data.DataColumn("AlibiPrijezd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlibiPrijezd);
+                this.columnAlibiOdjezd = new global::System.Data.DataColumn("AlibiOdjezd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlibiOdjezd);
+                this.columnSrazkaKg = new global::System.Data.DataColumn("SrazkaKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrazkaKg);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class vazeniDenDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnCasPrijezd;
+            
+            private global::System.Data.DataColumn columnCasOdjezd;
+            
+            private global::System.Data.DataColumn columnSPZ;
+            
+            private global::System.Data.DataColumn columnVyvoz;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnICO;
+            
+            private global::System.Data.DataColumn columnDIC;
+            
+            private global::System.Data.DataColumn columnRidic;
+            
+            private global::System.Data.DataColumn columnDopravce;
+            
+            private global::System.Data.DataColumn columnPridanaTara;
+            
+            private global::System.Data.DataColumn columnKodZbozi;
+            
+            private global::System.Data.DataColumn columnNazevZbozi;
+            
+            private global::System.Data.DataColumn columnCenaMJ;
+            
+            private global::System.Data.DataColumn columnRucne;
+            
+            private global::System.Data.DataColumn columnHotovo;
+            
+            private global::System.Data.DataColumn columnObsluha;
+            
+            private global::System.Data.DataColumn columnPrijezdKg;
+            
+            private global::System.Data.DataColumn columnOdjezdKg;
+            
+            private global::System.Data.DataColumn columnDoklad;
+            
+            private global::System.Data.DataColumn columnFirmaObec;
+            
+            private global::System.Data.DataColumn columnFirmaPSC;
+            
+            private global::System.Data.DataColumn columnIDGuid;
+            
+            private global::System.Data.DataColumn columnNetto;
+            
+            private global::System.Data.DataColumn columnNettoSupr;
+            
+            private global::System.Data.DataColumn columnVlhkost;
+            
+            private global::System.Data.DataColumn columnNecistoty;
+            
+            private global::System.Data.DataColumn columnVlhkostHranice;
+            
+            private global::System.Data.DataColumn columnKcCelkemNetto;
+            
+            private global::System.Data.DataColumn columnSrazkaKg;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vazeniDenDataTable() {
+                this.TableName = "vazeniDen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasPrijezdColumn {
+                get {
+                    return this.columnCasPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasOdjezdColumn {
+                get {
+                    return this.columnCasOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPZColumn {
+                get {
+                    return this.columnSPZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VyvozColumn {
+                get {
+                    return this.columnVyvoz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICOColumn {
+                get {
+                    return this.columnICO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICColumn {
+                get {
+                    return this.columnDIC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RidicColumn {
+                get {
+                    return this.columnRidic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DopravceColumn {
+                get {
+                    return this.columnDopravce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PridanaTaraColumn {
+                get {
+                    return this.columnPridanaTara;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KodZboziColumn {
+                get {
+                    return this.columnKodZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NazevZboziColumn {
+                get {
+                    return this.columnNazevZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CenaMJColumn {
+                get {
+                    return this.columnCenaMJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RucneColumn {
+                get {
+                    return this.columnRucne;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HotovoColumn {
+                get {
+                    return this.columnHotovo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObsluhaColumn {
+                get {
+                    return this.columnObsluha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrijezdKgColumn {
+                get {
+                    return this.columnPrijezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OdjezdKgColumn {
+                get {
+                    return this.columnOdjezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DokladColumn {
+                get {
+                    return this.columnDoklad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaObecColumn {
+                get {
+                    return this.columnFirmaObec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaPSCColumn {
+                get {
+                    return this.columnFirmaPSC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDGuidColumn {
+                get {
+                    return this.columnIDGuid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoColumn {
+                get {
+                    return this.columnNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoSuprColumn {
+                get {
+                    return this.columnNettoSupr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostColumn {
+                get {
+                    return this.columnVlhkost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NecistotyColumn {
+                get {
+                    return this.columnNecistoty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostHraniceColumn {
+                get {
+                    return this.columnVlhkostHranice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KcCelkemNettoColumn {
+                get {
+                    return this.columnKcCelkemNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrazkaKgColumn {
+                get {
+                    return this.columnSrazkaKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vazeniDenRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vazeniDenRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnCasPrijezd = new global::System.Data.DataColumn("CasPrijezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasPrijezd);
+                this.columnCasOdjezd = new global::System.Data.DataColumn("CasOdjezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasOdjezd);
+                this.columnSPZ = new global::System.Data.DataColumn("SPZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPZ);
+                this.columnVyvoz = new global::System.Data.DataColumn("Vyvoz", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVyvoz);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnICO = new global::System.Data.DataColumn("ICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICO);
+                this.columnDIC = new global::System.Data.DataColumn("DIC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIC);
+                this.columnRidic = new global::System.Data.DataColumn("Ridic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRidic);
+                this.columnDopravce = new global::System.Data.DataColumn("Dopravce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDopravce);
+                this.columnPridanaTara = new global::System.Data.DataColumn("PridanaTara", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPridanaTara);
+                this.columnKodZbozi = new global::System.Data.DataColumn("KodZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKodZbozi);
+                this.columnNazevZbozi = new global::System.Data.DataColumn("NazevZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNazevZbozi);
+                this.columnCenaMJ = new global::System.Data.DataColumn("CenaMJ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCenaMJ);
+                this.columnRucne = new global::System.Data.DataColumn("Rucne", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRucne);
+                this.columnHotovo = new global::System.Data.DataColumn("Hotovo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHotovo);
+                this.columnObsluha = new global::System.Data.DataColumn("Obsluha", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObsluha);
+                this.columnPrijezdKg = new global::System.Data.DataColumn("PrijezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrijezdKg);
+                this.columnOdjezdKg = new global::System.Data.DataColumn("OdjezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdjezdKg);
+                this.columnDoklad = new global::System.Data.DataColumn("Doklad", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoklad);
+                this.columnFirmaObec = new global::System.Data.DataColumn("FirmaObec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaObec);
+                this.columnFirmaPSC = new global::System.Data.DataColumn("FirmaPSC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaPSC);
+                this.columnIDGuid = new global::System.Data.DataColumn("IDGuid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDGuid);
+                this.columnNetto = new global::System.Data.DataColumn("Netto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetto);
+                this.columnNettoSupr = new global::System.Data.DataColumn("NettoSupr", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettoSupr);
+                this.columnVlhkost = new global::System.Data.DataColumn("Vlhkost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkost);
+                this.columnNecistoty = new global::System.Data.DataColumn("Necistoty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNecistoty);
+                this.columnVlhkostHranice = new global::System.Data.DataColumn("VlhkostHranice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkostHranice);
+                this.columnKcCelkemNetto = new global::System.Data.DataColumn("KcCelkemNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKcCelkemNetto);
+                this.columnSrazkaKg = new global::System.Data.DataColumn("SrazkaKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrazkaKg);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class ExpediceDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnCasPrijezd;
+            
+            private global::System.Data.DataColumn columnCasOdjezd;
+            
+            private global::System.Data.DataColumn columnSPZ;
+            
+            private global::System.Data.DataColumn columnVyvoz;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnICO;
+            
+            private global::System.Data.DataColumn columnDIC;
+            
+            private global::System.Data.DataColumn columnRidic;
+            
+            private global::System.Data.DataColumn columnDopravce;
+            
+            private global::System.Data.DataColumn columnPridanaTara;
+            
+            private global::System.Data.DataColumn columnKodZbozi;
+            
+            private global::System.Data.DataColumn columnNazevZbozi;
+            
+            private global::System.Data.DataColumn columnCenaMJ;
+            
+            private global::System.Data.DataColumn columnRucne;
+            
+            private global::System.Data.DataColumn columnHotovo;
+            
+            private global::System.Data.DataColumn columnObsluha;
+            
+            private global::System.Data.DataColumn columnPrijezdKg;
+            
+            private global::System.Data.DataColumn columnOdjezdKg;
+            
+            private global::System.Data.DataColumn columnDoklad;
+            
+            private global::System.Data.DataColumn columnFirmaObec;
+            
+            private global::System.Data.DataColumn columnFirmaPSC;
+            
+            private global::System.Data.DataColumn columnIDGuid;
+            
+            private global::System.Data.DataColumn columnNetto;
+            
+            private global::System.Data.DataColumn columnAkce;
+            
+            private global::System.Data.DataColumn columnMistoUrceni;
+            
+            private global::System.Data.DataColumn columnVlhkost;
+            
+            private global::System.Data.DataColumn columnNecistoty;
+            
+            private global::System.Data.DataColumn columnVlhkostHranice;
+            
+            private global::System.Data.DataColumn columnNettoSupr;
+            
+            private global::System.Data.DataColumn columnKcCelkemNetto;
+            
+            private global::System.Data.DataColumn columnSrazkaKg;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExpediceDataTable() {
+                this.TableName = "Expedice";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasPrijezdColumn {
+                get {
+                    return this.columnCasPrijezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CasOdjezdColumn {
+                get {
+                    return this.columnCasOdjezd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPZColumn {
+                get {
+                    return this.columnSPZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VyvozColumn {
+                get {
+                    return this.columnVyvoz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICOColumn {
+                get {
+                    return this.columnICO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICColumn {
+                get {
+                    return this.columnDIC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RidicColumn {
+                get {
+                    return this.columnRidic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DopravceColumn {
+                get {
+                    return this.columnDopravce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PridanaTaraColumn {
+                get {
+                    return this.columnPridanaTara;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KodZboziColumn {
+                get {
+                    return this.columnKodZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NazevZboziColumn {
+                get {
+                    return this.columnNazevZbozi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CenaMJColumn {
+                get {
+                    return this.columnCenaMJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RucneColumn {
+                get {
+                    return this.columnRucne;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HotovoColumn {
+                get {
+                    return this.columnHotovo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObsluhaColumn {
+                get {
+                    return this.columnObsluha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrijezdKgColumn {
+                get {
+                    return this.columnPrijezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OdjezdKgColumn {
+                get {
+                    return this.columnOdjezdKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DokladColumn {
+                get {
+                    return this.columnDoklad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaObecColumn {
+                get {
+                    return this.columnFirmaObec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaPSCColumn {
+                get {
+                    return this.columnFirmaPSC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDGuidColumn {
+                get {
+                    return this.columnIDGuid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoColumn {
+                get {
+                    return this.columnNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AkceColumn {
+                get {
+                    return this.columnAkce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MistoUrceniColumn {
+                get {
+                    return this.columnMistoUrceni;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostColumn {
+                get {
+                    return this.columnVlhkost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NecistotyColumn {
+                get {
+                    return this.columnNecistoty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VlhkostHraniceColumn {
+                get {
+                    return this.columnVlhkostHranice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoSuprColumn {
+                get {
+                    return this.columnNettoSupr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KcCelkemNettoColumn {
+                get {
+                    return this.columnKcCelkemNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrazkaKgColumn {
+                get {
+                    return this.columnSrazkaKg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ExpediceRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ExpediceRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnCasPrijezd = new global::System.Data.DataColumn("CasPrijezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasPrijezd);
+                this.columnCasOdjezd = new global::System.Data.DataColumn("CasOdjezd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasOdjezd);
+                this.columnSPZ = new global::System.Data.DataColumn("SPZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPZ);
+                this.columnVyvoz = new global::System.Data.DataColumn("Vyvoz", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVyvoz);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnICO = new global::System.Data.DataColumn("ICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICO);
+                this.columnDIC = new global::System.Data.DataColumn("DIC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIC);
+                this.columnRidic = new global::System.Data.DataColumn("Ridic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRidic);
+                this.columnDopravce = new global::System.Data.DataColumn("Dopravce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDopravce);
+                this.columnPridanaTara = new global::System.Data.DataColumn("PridanaTara", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPridanaTara);
+                this.columnKodZbozi = new global::System.Data.DataColumn("KodZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKodZbozi);
+                this.columnNazevZbozi = new global::System.Data.DataColumn("NazevZbozi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNazevZbozi);
+                this.columnCenaMJ = new global::System.Data.DataColumn("CenaMJ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCenaMJ);
+                this.columnRucne = new global::System.Data.DataColumn("Rucne", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRucne);
+                this.columnHotovo = new global::System.Data.DataColumn("Hotovo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHotovo);
+                this.columnObsluha = new global::System.Data.DataColumn("Obsluha", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObsluha);
+                this.columnPrijezdKg = new global::System.Data.DataColumn("PrijezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrijezdKg);
+                this.columnOdjezdKg = new global::System.Data.DataColumn("OdjezdKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdjezdKg);
+                this.columnDoklad = new global::System.Data.DataColumn("Doklad", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoklad);
+                this.columnFirmaObec = new global::System.Data.DataColumn("FirmaObec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaObec);
+                this.columnFirmaPSC = new global::System.Data.DataColumn("FirmaPSC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmaPSC);
+                this.columnIDGuid = new global::System.Data.DataColumn("IDGuid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDGuid);
+                this.columnNetto = new global::System.Data.DataColumn("Netto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetto);
+                this.columnAkce = new global::System.Data.DataColumn("Akce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAkce);
+                this.columnMistoUrceni = new global::System.Data.DataColumn("MistoUrceni", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMistoUrceni);
+                this.columnVlhkost = new global::System.Data.DataColumn("Vlhkost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkost);
+                this.columnNecistoty = new global::System.Data.DataColumn("Necistoty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNecistoty);
+                this.columnVlhkostHranice = new global::System.Data.DataColumn("VlhkostHranice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlhkostHranice);
+                this.columnNettoSupr = new global::System.Data.DataColumn("NettoSupr", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettoSupr);
+                this.columnKcCelkemNetto = new global::System.Data.DataColumn("KcCelkemNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKcCelkemNetto);
+                this.columnSrazkaKg = new global::System.Data.DataColumn("SrazkaKg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrazkaKg);
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -19,6 +1228,12 @@ namespace autovaha.Tisk {
         public partial class vazeniRow : global::System.Data.DataRow {
             
             private vazeniDataTable tablevazeni;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal vazeniRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevazeni = ((vazeniDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCasPrijezdNull() {

@@ -55,6 +55,20 @@ namespace autovaha.ciselniky
             tableAdapterManager.UpdateAll(dataSetCiselniky);
         }
 
+        // Mono's ContainerControl.Validate does nothing, so the text boxes the user changed are
+        // written into the row here; unchanged ones are left alone, as .NET does.
+        private new bool Validate()
+        {
+            foreach (Control c in EditaceGroupBox.Controls)
+            {
+                TextBox t = c as TextBox;
+                if (t == null || !t.Modified) continue;
+                foreach (Binding b in t.DataBindings) b.WriteValue();
+                t.Modified = false;
+            }
+            return base.Validate();
+        }
+
         private void FormZbozi_Load(object sender, EventArgs e)
         {
             // The moisture column is looked up by its designer name; renaming that column breaks
@@ -113,6 +127,8 @@ namespace autovaha.ciselniky
         private void pridatButton_Click(object sender, EventArgs e)
         {
             zboziBindingSource.AddNew();
+            // Mono's BindingSource.AddNew leaves Position on the old row; the new row is the last.
+            zboziBindingSource.Position = zboziBindingSource.Count - 1;
             DataRow d = ((DataRowView)zboziBindingSource.Current).Row;
             // Every column is filled so the new row has no NULLs; Vlhkost and DPH are read back
             // without or with only partial NULL checks when taken over.
