@@ -205,6 +205,9 @@ namespace autovaha.Tridy
                 {
                     if (cb.Text.Length > 0)
                     {
+                        // Mono's CurrencyManager keeps a position past the end of the filtered list,
+                        // so the filter starts from the first row.
+                        bs.Position = 0;
                         bs.Filter = cb.Text;
                         if (bs.Count > 0)
                         {

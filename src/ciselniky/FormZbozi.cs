@@ -81,6 +81,13 @@ namespace autovaha.ciselniky
             }
 
             this.zboziTableAdapter.Fill(this.dataSetCiselniky.Zbozi);
+            // Mono gives bound grid columns no ValueType; the filter and the type-ahead search read it.
+            foreach (DataGridViewColumn sloupec in zboziDataGridView.Columns)
+                sloupec.ValueType = dataSetCiselniky.Zbozi.Columns[sloupec.DataPropertyName].DataType;
+            // Mono parses a blank number box as an error, not as NULL, and then will not close the form.
+            foreach (Control c in EditaceGroupBox.Controls)
+                foreach (Binding b in c.DataBindings)
+                    b.Parse += delegate (object o, ConvertEventArgs a) { if ("".Equals(a.Value) && a.DesiredType != typeof(string)) a.Value = DBNull.Value; };
             bubl.init();
             filtrZrusButton.Visible = false;
             // Access below 3 disables deleting and editing; PositionChanged re-enables editing for
@@ -141,6 +148,8 @@ namespace autovaha.ciselniky
 
             // Refreshes the bound text boxes with the values just written to the row.
             zboziBindingSource.ResetCurrentItem();
+            // Mono's ResetCurrentItem leaves the text boxes as they were; Refresh pushes the row again.
+            zboziBindingSource.CurrencyManager.Refresh();
             nazevTextBox.Focus();
         }
 

@@ -64,6 +64,32 @@ namespace autovaha.Tests
             Application.DoEvents();
             return form;
         }
+
+        /// <summary>
+        /// Shows the form modally, as Program shows the catalog, runs the steps inside its loop and
+        /// closes it if the steps left it open.
+        /// </summary>
+        public static T Modalne<T>(T form, Action<T> kroky) where T : Form
+        {
+            Exception chyba = null;
+            form.Shown += delegate
+            {
+                try
+                {
+                    kroky(form);
+                    if (form.Visible) form.Close();
+                }
+                catch (Exception e)
+                {
+                    chyba = e;
+                    try { form.Close(); }
+                    catch (Exception) { form.DialogResult = DialogResult.Abort; }
+                }
+            };
+            form.ShowDialog();
+            if (chyba != null) throw new Exception(chyba.Message, chyba);
+            return form;
+        }
     }
 
     /// <summary>
