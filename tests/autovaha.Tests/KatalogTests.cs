@@ -85,6 +85,7 @@ namespace autovaha.Tests
         {
             Pomoc.NovaDatabaze();
             Zbozi("K2", "Kukuřice", 4.2m, 12m, null);
+            Assert.Equal(DialogResult.Cancel, Pomoc.Modalne(new FormZbozi(), z => { }).DialogResult);
             FormZbozi f = Pomoc.Modalne(new FormZbozi(), z => Klavesa(z, Keys.Return));
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal(new object[] { 12m, 0 }, new object[] { f.Vlhkost, f.DPH });
@@ -127,7 +128,7 @@ namespace autovaha.Tests
             {
                 BindingSource bs = Pomoc.Pole<BindingSource>(z, "zboziBindingSource");
                 Filtr(z, "k2", Keys.D2);
-                Assert.Equal(1, bs.Count);
+                Assert.Single(bs);
                 Assert.Equal("k2", Pomoc.Pole<ToolStripComboBox>(z, "filtrComboBox").Text);
                 Assert.Equal("1/1", Pomoc.Pole<ToolStripStatusLabel>(z, "pocetPolozekLabel").Text);
 
@@ -141,7 +142,7 @@ namespace autovaha.Tests
                 Assert.Equal(3, bs.Count);
                 Filtr(z, "ječ", Keys.Return);
                 Assert.Equal("Ječmen", Aktualni(z));
-                Assert.Equal(1, bs.Count);
+                Assert.Single(bs);
                 Pomoc.Pole<ToolStripComboBox>(z, "filtrComboBox").Text = "";
                 Assert.Equal(3, bs.Count);
             });
@@ -157,7 +158,7 @@ namespace autovaha.Tests
             {
                 BindingSource bs = Pomoc.Pole<BindingSource>(z, "zboziBindingSource");
                 Filtr(z, "o'neil", Keys.L);
-                Assert.Equal(1, bs.Count);
+                Assert.Single(bs);
                 using (Dialogy d = new Dialogy(DialogResult.OK))
                 {
                     Filtr(z, "Nazev = ", Keys.Space);

@@ -78,6 +78,11 @@ namespace autovaha.Tests
                 {
                     kroky(form);
                     if (form.Visible) form.Close();
+                    if (form.Visible)
+                    {
+                        chyba = new Exception("The form refused to close.");
+                        form.DialogResult = DialogResult.Abort;
+                    }
                 }
                 catch (Exception e)
                 {
