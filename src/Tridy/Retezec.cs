@@ -285,7 +285,7 @@ namespace autovaha.Tridy
         {
             retezec = retezec.Replace("'", "");
 
-            if (retezec.Length > 20) retezec = retezec.Substring(0, 19);
+            if (retezec.Length > 20) retezec = retezec.Substring(0, 20);
 
 
             return retezec;

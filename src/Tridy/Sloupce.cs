@@ -343,9 +343,8 @@ namespace autovaha.Tridy
         {
             string novy = "";
             string[] jedna_polozka;
-            // The check is a substring match, so "A#" is found inside "BA#"; the rewrite then
-            // finds no exact A entry and A is not added.
-            if (stary.IndexOf(sloupec + "#") < 0)
+            // The check looks for a whole entry, so "A#" is not taken for the end of "BA#".
+            if ((";" + stary).IndexOf(";" + sloupec + "#") < 0)
             {
                 novy = stary + sloupec + "#" + sirka.ToString() + ";";
             }

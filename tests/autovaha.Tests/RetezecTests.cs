@@ -16,6 +16,8 @@ namespace autovaha.Tests
             Assert.Equal("420 777/123;", Retezec.VratTelefon(" +420 777/123;x "));
             Assert.Equal("420777", Retezec.VratJenomCislice("+420-777"));
             Assert.Equal("ONeil", Retezec.OsetriVstupDoSQL("O'Neil"));
+            Assert.Equal("Zemědělské družstvo", Retezec.OsetriVstupDoSQL("Zemědělské družstvo"));
+            Assert.Equal("Zemědělské družstvo ", Retezec.OsetriVstupDoSQL("Zemědělské družstvo Agro"));
             Assert.Equal("Psen", Retezec.VMax("Psenice", 4));
             Assert.Equal("ABC", Retezec.VratPrefix(" ABC 123 X"));
             Assert.Equal("kg", Retezec.VratSuffix("A 25 kg"));

@@ -107,6 +107,7 @@ namespace autovaha.Tests
             string sirky = Sloupce.UlozSirkuSloupce("Nazev", 120, "");
             sirky = Sloupce.UlozSirkuSloupce("Mnozstvi", 80, sirky);
             Assert.Equal("Nazev#150;Mnozstvi#80;", Sloupce.UlozSirkuSloupce("Nazev", 150, sirky));
+            Assert.Equal("JednotkovaCena#90;Cena#60;", Sloupce.UlozSirkuSloupce("Cena", 60, "JednotkovaCena#90;"));
             Sloupce.UpravSirkuSloupcu("Nazev#150;Neni#20;Mnozstvi#x;", grid);
             Assert.Equal(150, grid.Columns["Nazev"].Width);
 
