@@ -928,6 +928,8 @@ namespace autovaha {
                 base.Columns.Add(this.columnAkce);
                 this.columnMistoUrceni = new global::System.Data.DataColumn("MistoUrceni", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMistoUrceni);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
             }
         }
 

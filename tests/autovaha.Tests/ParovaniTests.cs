@@ -8,9 +8,16 @@ namespace autovaha.Tests
     {
         static readonly DateTime Den = new DateTime(2026, 12, 1);
 
-        static void Prenes()
+        static void Prenes(int radek = -1, string par = null)
         {
             FormParovaniSamovazeni f = Pomoc.Ukaz(new FormParovaniSamovazeni());
+            if (radek >= 0)
+            {
+                DataGridView grid = Pomoc.Pole<DataGridView>(f, "samovazeniDataGridView");
+                grid.CurrentCell = grid.Rows[radek].Cells["IDPar"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = par;
+            }
             Pomoc.Pole<ToolStripButton>(f, "vygenerovatButton").PerformClick();
             f.Close();
         }
@@ -49,12 +56,12 @@ namespace autovaha.Tests
         {
             Pomoc.NovaDatabaze();
             Pomoc.Samovazeni(2, Den.AddHours(8), 30000m, 0m, "1A2");
-            Pomoc.Samovazeni(1, Den.AddHours(9), 12000m, 0m, "1A2");
+            Pomoc.Samovazeni(2, Den.AddHours(9), 12000m, 0m, "1A2");
             Pomoc.Samovazeni(0, Den.AddHours(10), 25000m, 11000m, "2B3");
             Pomoc.Samovazeni(-1, Den.AddHours(11), 5000m, 0m, "3C4");
             using (Dialogy d = new Dialogy(DialogResult.Yes))
             {
-                Prenes();
+                Prenes(1, "1");
                 Assert.Equal(new[] { "Dotaz: Vytvořit kompletní vážní lístky" }, d.Zpravy);
             }
 
@@ -62,12 +69,8 @@ namespace autovaha.Tests
             Assert.Equal("3", Tridy.SQLDotazy.vratAppInfo("NasledujiciCisloDokladu"));
             Assert.Equal(2L, Pomoc.Sql("SELECT COUNT(*) FROM Vazeni WHERE Hotovo = 1 AND Obsluha = -1 AND IDGuid IS NOT NULL AND SPZ IS NOT NULL AND Firma = 'Agro' AND Ridic = 'Novák'"));
 
-            string par = (string)Pomoc.Sql("SELECT Pozn FROM Vazeni WHERE Pozn NOT LIKE '%tára'");
-            string[] id = par.Substring("Samoobslužné vážení č. ".Length).Split('/');
-            Assert.Contains(par, new[] { "Samoobslužné vážení č. 1/2", "Samoobslužné vážení č. 2/1" });
-            decimal prijezd = id[0] == "1" ? 30000m : 12000m, odjezd = id[0] == "1" ? 12000m : 30000m;
-            Assert.Equal(1L, Pomoc.Sql("SELECT COUNT(*) FROM Vazeni WHERE Pozn = @p0 AND Doklad = 1 AND PrijezdKg = @p1 AND OdjezdKg = @p2 AND CasPrijezd = @p3 AND CasOdjezd = @p4",
-                par, prijezd, odjezd, Den.AddHours(id[0] == "1" ? 8 : 9), Den.AddHours(id[0] == "1" ? 9 : 8)));
+            Assert.Equal(1L, Pomoc.Sql("SELECT COUNT(*) FROM Vazeni WHERE Pozn = 'Samoobslužné vážení č. 1/2' AND Doklad = 1 AND PrijezdKg = 30000 AND OdjezdKg = 12000 AND CasPrijezd = @p0 AND CasOdjezd = @p1",
+                Den.AddHours(8), Den.AddHours(9)));
             Assert.Equal(1L, Pomoc.Sql("SELECT COUNT(*) FROM Vazeni WHERE Pozn = 'Samoobslužné vážení č. 3/ tára' AND Doklad = 2 AND PrijezdKg = 25000 AND OdjezdKg = 11000 AND CasOdjezd = @p0", Den.AddHours(10)));
         }
 
