@@ -66,7 +66,9 @@ namespace autovaha.ciselniky
                 foreach (Binding b in t.DataBindings) b.WriteValue();
                 t.Modified = false;
             }
-            return base.Validate();
+            // Mono's base.Validate only prints "not yet implemented" on standard output, which the
+            // caller reads for the chosen goods.
+            return true;
         }
 
         private void FormZbozi_Load(object sender, EventArgs e)
@@ -133,6 +135,8 @@ namespace autovaha.ciselniky
 
         private void pridatButton_Click(object sender, EventArgs e)
         {
+            // Mono's AddNew does not first write the focused box into the current row.
+            Validate();
             zboziBindingSource.AddNew();
             // Mono's BindingSource.AddNew leaves Position on the old row; the new row is the last.
             zboziBindingSource.Position = zboziBindingSource.Count - 1;

@@ -53,12 +53,18 @@ namespace autovaha.Tests
                 Napis(z, "nazevTextBox", "Oves");
                 Napis(z, "kodTextBox", "OV");
                 Napis(z, "cenaMJTextBox", 7.25m.ToString());
+                Napis(z, "DPHtextBox", "15");
+                Klik(z, "pridatButton");
+                Napis(z, "nazevTextBox", "Ječmen");
+                Napis(z, "kodTextBox", "JE");
+                Napis(z, "cenaMJTextBox", 6.5m.ToString());
                 Klik(z, "prevzitButton");
             });
 
             Assert.Equal(DialogResult.OK, f.DialogResult);
-            Assert.Equal(new object[] { "OV", "Oves", 7.25m, 0m, 0 }, new object[] { f.KodK, f.NazevK, f.CenaMJK, f.Vlhkost, f.DPH });
-            Assert.Equal(1L, Pomoc.Sql("SELECT COUNT(*) FROM Zbozi WHERE Kod = 'OV' AND Nazev = 'Oves' AND CenaMJ = 7.25 AND Vlhkost = 0 AND DPH = 0"));
+            Assert.Equal(new object[] { "JE", "Ječmen", 6.5m, 0m, 0 }, new object[] { f.KodK, f.NazevK, f.CenaMJK, f.Vlhkost, f.DPH });
+            Assert.Equal(1L, Pomoc.Sql("SELECT COUNT(*) FROM Zbozi WHERE Kod = 'OV' AND Nazev = 'Oves' AND CenaMJ = 7.25 AND Vlhkost = 0 AND DPH = 15"));
+            Assert.Equal(1L, Pomoc.Sql("SELECT COUNT(*) FROM Zbozi WHERE Kod = 'JE' AND Nazev = 'Ječmen' AND CenaMJ = 6.5 AND DPH = 0"));
             Assert.Equal("Pšenice", Pomoc.Sql("SELECT Nazev FROM Zbozi WHERE Kod = 'P1'"));
         }
 
@@ -90,7 +96,7 @@ namespace autovaha.Tests
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal(new object[] { 12m, 0 }, new object[] { f.Vlhkost, f.DPH });
 
-            Properties.Settings.Default.listekSCenou = true;
+            Properties.Settings.Default["listekSCenou"] = true;
             f = Pomoc.Modalne(new FormZbozi(), z =>
             {
                 DataGridView grid = Pomoc.Pole<DataGridView>(z, "zboziDataGridView");
@@ -105,7 +111,7 @@ namespace autovaha.Tests
         {
             Pomoc.NovaDatabaze();
             Zbozi("P1", "Pšenice", 5.5m, 14m, 15);
-            Properties.Settings.Default.Pristup = 2;
+            Properties.Settings.Default["Pristup"] = 2;
             Pomoc.Modalne(new FormZbozi(), z =>
             {
                 GroupBox editace = Pomoc.Pole<GroupBox>(z, "EditaceGroupBox");

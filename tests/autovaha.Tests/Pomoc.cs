@@ -23,12 +23,12 @@ namespace autovaha.Tests
             AppDomain.CurrentDomain.SetData("DataDirectory", slozka);
             Properties.Settings s = Properties.Settings.Default;
             s.NasledujiciCisloDokladu = 1;
-            s.listekSCenou = false;
-            s.Pristup = 3;
-            s.HledatKatalogBezFiltru = false;
-            s.HledatUvnitr = false;
-            s.ICO = "";
-            s.licence = "";
+            s["listekSCenou"] = false;
+            s["Pristup"] = 3;
+            s["HledatKatalogBezFiltru"] = false;
+            s["HledatUvnitr"] = false;
+            s["ICO"] = "";
+            s["licence"] = "";
             Program.VytvorDatabazi();
         }
 

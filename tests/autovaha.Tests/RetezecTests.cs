@@ -48,11 +48,11 @@ namespace autovaha.Tests
         {
             Pomoc.NovaDatabaze();
             Assert.Equal("DEMO", Retezec.vratVerziProgramu());
-            Properties.Settings.Default.ICO = "12345678";
-            Properties.Settings.Default.licence = "1234";
+            Properties.Settings.Default["ICO"] = "12345678";
+            Properties.Settings.Default["licence"] = "1234";
             Assert.Equal("DEMO", Retezec.vratVerziProgramu());
-            Properties.Settings.Default.ICO = "";
-            Properties.Settings.Default.licence = "";
+            Properties.Settings.Default["ICO"] = "";
+            Properties.Settings.Default["licence"] = "";
         }
     }
 }
