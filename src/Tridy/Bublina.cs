@@ -128,6 +128,7 @@ namespace autovaha.Tridy
                     case Keys.Tab:
                     case Keys.Return:
                     case Keys.Prior:
+                    case Keys.Next:
                     case Keys.End:
                     case Keys.Home:
                     case Keys.Left:
@@ -231,11 +232,12 @@ namespace autovaha.Tridy
                         if (e.Shift == true) hledanyText += "|"; else hledanyText += "\\";
                         break;
                     case Keys.OemCloseBrackets:
-                        if (e.Shift == true) hledanyText += "}"; else hledanyText += "]";
+                        if (CZ) { if (e.Shift == true) hledanyText += "("; else hledanyText += ")"; }
+                        else { if (e.Shift == true) hledanyText += "}"; else hledanyText += "]"; }
                         break;
                     case Keys.OemQuotes:
                         if (CZ) { if (e.Shift == true) hledanyText += "!"; else hledanyText += "§"; }
-                        else { if (e.Shift == true) hledanyText += "'"; else hledanyText += "\""; }
+                        else { if (e.Shift == true) hledanyText += "\""; else hledanyText += "'"; }
                         break;
                     case Keys.Oem8:
                         break;
@@ -295,11 +297,11 @@ namespace autovaha.Tridy
                 switch (e.KeyValue)
                 {
                     case 189:
-                        if (CZ) { if (e.Shift == true) hledanyText += "_"; else hledanyText += "-"; }
-                        else { if (e.Shift == true) hledanyText += "%"; else hledanyText += "="; }
+                        if (CZ) { if (e.Shift == true) hledanyText += "%"; else hledanyText += "="; }
+                        else { if (e.Shift == true) hledanyText += "_"; else hledanyText += "-"; }
                         break;
                     case 191:
-                        if (CZ) { if (e.Shift == true) hledanyText += "+"; else hledanyText += "="; }
+                        if (CZ) { if (e.Shift == true) hledanyText += "_"; else hledanyText += "-"; }
                         else { if (e.Shift == true) hledanyText += "?"; else hledanyText += "/"; }
                         break;
                 }
@@ -383,6 +385,8 @@ namespace autovaha.Tridy
                     kde = "SUBSTRING(" + sloupec + ",1," + kol.ToString() + ") = '" + hledej.Replace("'", "''") + "'";
                 }
                 else kde = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString() + " = '" + hledej.Replace("'", "''") + "'";
+                // As in DataGridView_KeyDown, only rows the binding source shows can be found.
+                if (bs.Filter != "" && bs.Filter != null) kde = "(" + kde + ") AND (" + bs.Filter + ")";
                 try
                 {
                     DataRow[] pocetRadku = dtk.Select(kde, sloupec);
@@ -413,6 +417,7 @@ namespace autovaha.Tridy
                 DataTable dtk = ds.Tables[tabulka];
                 int kol = hledej.Length;
                 kde = "SUBSTRING(Popis,1," + kol.ToString() + ") = '" + hledej.Replace("'", "''") + "'";
+                if (bs.Filter != "" && bs.Filter != null) kde = "(" + kde + ") AND (" + bs.Filter + ")";
                 try
                 {
                     DataRow[] pocetRadku = dtk.Select(kde, "Popis");

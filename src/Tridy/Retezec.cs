@@ -260,9 +260,9 @@ namespace autovaha.Tridy
             }
             else
             {
-                if (vstup.IndexOf(co + "=") > -1)
+                if (("&" + vstup.Replace("?", "&")).IndexOf("&" + co + "=") > -1)
                 {
-                    int zacatek = vstup.IndexOf(co + "=") + co.Length + 1;
+                    int zacatek = ("&" + vstup.Replace("?", "&")).IndexOf("&" + co + "=") + co.Length + 1;
                     int delka = (vstup.Length) - zacatek;
 
                     vystup = vstup.Substring(zacatek, delka);

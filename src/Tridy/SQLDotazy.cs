@@ -8,8 +8,7 @@ namespace autovaha.Tridy
 
         public static string vratAppInfo(string klic)
         {
-            // Stays empty unless the query succeeds, so callers cannot tell a missing key from a
-            // database error.
+            // Stays empty for a missing key; a database error is passed on to the caller.
             string nalezeno = "";
             string strvysledek = "";
 
@@ -21,15 +20,15 @@ namespace autovaha.Tridy
                 cmd.CommandText = "SELECT   value FROM AppInfo WHERE  (Property=@klic)";
                 cmd.Parameters.AddWithValue("@klic", (object)klic ?? DBNull.Value);
                 con.Open();
-                // When no AppInfo row matches, ExecuteScalar returns null and ToString throws; the
-                // empty catch turns that, and any connection error, into an empty string.
-                strvysledek = cmd.ExecuteScalar().ToString();
+                // When no AppInfo row matches, ExecuteScalar returns null, which reads as an empty
+                // string.
+                strvysledek = Convert.ToString(cmd.ExecuteScalar());
                 nalezeno = strvysledek;
 
             }
             catch (Exception)
             {
-
+                throw;
             }
             finally
             {
@@ -57,13 +56,13 @@ namespace autovaha.Tridy
                 con.Open();
                 // A missing goods id, like a missing key in vratAppInfo, comes back as an empty
                 // string.
-                strvysledek = cmd.ExecuteScalar().ToString();
+                strvysledek = Convert.ToString(cmd.ExecuteScalar());
                 nalezeno = strvysledek;
 
             }
             catch (Exception)
             {
-
+                throw;
             }
             finally
             {
@@ -88,13 +87,13 @@ namespace autovaha.Tridy
                 cmd.Parameters.AddWithValue("@klic", (object)klic ?? DBNull.Value);
                 con.Open();
                 // A missing company id comes back as an empty string.
-                strvysledek = cmd.ExecuteScalar().ToString();
+                strvysledek = Convert.ToString(cmd.ExecuteScalar());
                 nalezeno = strvysledek;
 
             }
             catch (Exception)
             {
-
+                throw;
             }
             finally
             {
@@ -118,9 +117,9 @@ namespace autovaha.Tridy
                 cmd.Parameters.AddWithValue("@hodnota", (object)hodnota ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@klic", (object)klic ?? DBNull.Value);
                 con.Open();
-                // An UPDATE yields no scalar, so this line throws after the update has run; the
-                // method returns an empty string whether or not a row matched.
-                strvysledek = cmd.ExecuteScalar().ToString();
+                // The method returns the number of rows updated, "0" when no row matched, and an
+                // empty string when the update fails.
+                strvysledek = cmd.ExecuteNonQuery().ToString();
                 nalezeno = strvysledek;
 
             }
@@ -140,16 +139,13 @@ namespace autovaha.Tridy
         public static string smazDataTabulky(string tabulka)
         {
             
-            // This message is what the caller gets after a confirmed delete, including when the
-            // delete itself fails.
+            // This message is what the caller gets after a confirmed delete that succeeds.
             string nalezeno = "Smazán obsah tabulky "+tabulka;
 
             // Nothing is deleted unless the user answers Yes; any other answer returns the "kept"
             // message and never opens a connection.
             if (MessageBox.Show("Smazat obsah tabulky "+tabulka, "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                string strvysledek = "";
-
                 System.Data.SqlServerCe.SqlCeConnection con = new System.Data.SqlServerCe.SqlCeConnection(autovaha.Properties.Settings.Default.autovahaConnectionString);
                 System.Data.SqlServerCe.SqlCeCommand cmd = con.CreateCommand();
 
@@ -159,15 +155,12 @@ namespace autovaha.Tridy
                     // identifier, so "a]b" becomes [a]]b] and cannot end the name early.
                     cmd.CommandText = "delete FROM [" + tabulka.Replace("]", "]]") + "]";
                     con.Open();
-                    // A DELETE yields no scalar, so ExecuteScalar gives null and ToString throws;
-                    // the catch swallows it and the initial "deleted" message is returned.
-                    strvysledek = cmd.ExecuteScalar().ToString();
-                    nalezeno = strvysledek;
+                    cmd.ExecuteNonQuery();
 
                 }
-                catch (Exception)
+                catch (Exception e)
                 {
-
+                    nalezeno = "Obsah tabulky " + tabulka + " nebyl smazán: " + e.Message;
                 }
                 finally
                 {
@@ -195,16 +188,16 @@ namespace autovaha.Tridy
                 cmd.CommandText = "SELECT   doklad FROM Vazeni WHERE  (Doklad=@klic)";
                 cmd.Parameters.AddWithValue("@klic", (object)klic ?? DBNull.Value);
                 con.Open();
-                // With no matching document ExecuteScalar returns null and ToString throws, so the
-                // catch leaves the result false; database errors also read as "does not exist".
-                stravrat = cmd.ExecuteScalar().ToString();
+                // With no matching document ExecuteScalar returns null, which reads as an empty
+                // string; a database error is passed on to the caller.
+                stravrat = Convert.ToString(cmd.ExecuteScalar());
                 // A stored empty value counts as not existing.
                 if (stravrat!="") vysledek = true;
 
             }
             catch (Exception)
             {
-                
+                throw;
             }
             finally
             {
@@ -225,19 +218,18 @@ namespace autovaha.Tridy
 
             try
             {
-                // Only the single highest value is read; an empty table gives null, which the
-                // catch turns into 0.
+                // Only the single highest value is read; an empty table gives null, which stays 0.
                 cmd.CommandText = "SELECT TOP (1)  doklad FROM Vazeni ORDER BY Doklad DESC";
                 con.Open();
-                stravrat = cmd.ExecuteScalar().ToString();
-                // A value that does not parse as an int also yields 0, so 0 means "no document or
-                // unreadable".
-                cisloDokladu = Convert.ToInt32(stravrat);
+                stravrat = Convert.ToString(cmd.ExecuteScalar());
+                // A database error or a value that does not parse as an int is passed on to the
+                // caller.
+                if (stravrat != "") cisloDokladu = Convert.ToInt32(stravrat);
 
             }
             catch (Exception)
             {
-
+                throw;
             }
             finally
             {
@@ -258,8 +250,7 @@ namespace autovaha.Tridy
 
             try
             {
-                // count(*) always returns one row, so 0 here means an empty table or a failed
-                // query.
+                // count(*) always returns one row; a failed query is passed on to the caller.
                 cmd.CommandText = "select count(*) FROM Vazeni";
                 con.Open();
                 stravrat = cmd.ExecuteScalar().ToString();
@@ -268,7 +259,7 @@ namespace autovaha.Tridy
             }
             catch (Exception)
             {
-
+                throw;
             }
             finally
             {

@@ -231,6 +231,7 @@ namespace autovaha.Tridy
 
                     if (bs.Count > 0)
                         la.Text = (bs.Position + 1).ToString() + "/" + bs.Count.ToString();  //zobraz aktuální pozici/počet položek
+                    else la.Text = "";
                 }
                 catch (Exception e)
                 {
@@ -239,6 +240,8 @@ namespace autovaha.Tridy
                     bs.Filter = "";
                 }
             }
+            // Blank text removes the filter; the typed spaces stay in the box.
+            else bs.Filter = "";
 
         }
 

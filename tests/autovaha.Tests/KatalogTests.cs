@@ -183,10 +183,13 @@ namespace autovaha.Tests
             Zbozi("P1", "Pšenice", 5.5m, 14m, 15);
             Zbozi("K2", "Kukuřice", 4.2m, 12m, 15);
             Zbozi("O3", "Oves", 4.8m, 13m, 15);
+            Zbozi("O4", "Oves-ozimý", 5m, 13m, 15);
             FormZbozi f = Pomoc.Modalne(new FormZbozi(), z =>
             {
                 Klavesa(z, Keys.O);
                 Assert.Equal("Oves", Aktualni(z));
+                Klavesa(z, Keys.V, Keys.E, Keys.S, Keys.OemMinus);
+                Assert.Equal("Oves-ozimý", Aktualni(z));
                 Klavesa(z, Keys.Down, Keys.K);
                 Assert.Equal("Kukuřice", Aktualni(z));
                 Klavesa(z, Keys.Escape);

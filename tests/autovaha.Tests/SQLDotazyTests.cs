@@ -10,7 +10,7 @@ namespace autovaha.Tests
         public void DotazyCtouAZapisujiDatabazi()
         {
             Pomoc.NovaDatabaze();
-            SQLDotazy.zapisAppInfo("NasledujiciCisloDokladu", "42");
+            Assert.Equal("1", SQLDotazy.zapisAppInfo("NasledujiciCisloDokladu", "42"));
             Assert.Equal("42", SQLDotazy.vratAppInfo("NasledujiciCisloDokladu"));
             Pomoc.Sql("INSERT INTO Zbozi (Kod, Nazev) VALUES ('P1', @p0)", "Pšenice");
             Pomoc.Sql("INSERT INTO Firma (Firma) VALUES (@p0)", "Agro");
@@ -37,6 +37,7 @@ namespace autovaha.Tests
         {
             Pomoc.NovaDatabaze();
             Assert.Equal("", SQLDotazy.vratAppInfo("Neexistuje"));
+            Assert.Equal("0", SQLDotazy.zapisAppInfo("Neexistuje", "1"));
             Assert.Equal("", SQLDotazy.vratNazevZbozi("99"));
             Assert.Equal(0, SQLDotazy.PosledniDoklad());
 
@@ -44,6 +45,17 @@ namespace autovaha.Tests
             using (new Dialogy(DialogResult.No))
                 Assert.Equal("Obsah tabulky Firma ponechán", SQLDotazy.smazDataTabulky("Firma"));
             Assert.Equal("Agro", SQLDotazy.vratNazevFirmy("1"));
+        }
+
+        [Fact]
+        public void ChybaDatabazeSeNeskryje()
+        {
+            Pomoc.NovaDatabaze();
+            using (new Dialogy(DialogResult.Yes))
+                Assert.StartsWith("Obsah tabulky Neni nebyl smazán: ", SQLDotazy.smazDataTabulky("Neni"));
+            Pomoc.Sql("DROP TABLE Vazeni");
+            Assert.ThrowsAny<System.Exception>(() => SQLDotazy.ExistujeDoklad("1"));
+            Assert.ThrowsAny<System.Exception>(() => SQLDotazy.PosledniDoklad());
         }
     }
 }

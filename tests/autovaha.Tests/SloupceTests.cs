@@ -66,7 +66,8 @@ namespace autovaha.Tests
             Assert.Equal("Kukuřice", ((DataRowView)bs.Current)["Nazev"]);
             Sloupce.FiltrZadej(grid, bs, filtr, pozice, "Mnozstvi > 5");
             Assert.Equal("1/2", pozice.Text);
-            bs.Filter = "";
+            Sloupce.FiltrZadej(grid, bs, filtr, pozice, "");
+            Assert.Equal(3, bs.Count);
 
             grid.CurrentCell = grid["Mnozstvi", 0];
             using (Dialogy d = new Dialogy(DialogResult.OK))
