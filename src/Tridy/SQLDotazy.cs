@@ -10,7 +10,6 @@ namespace autovaha.Tridy
         {
             // Stays empty for a missing key; a database error is passed on to the caller.
             string nalezeno = "";
-            string strvysledek = "";
 
             System.Data.SqlServerCe.SqlCeConnection con = new System.Data.SqlServerCe.SqlCeConnection(autovaha.Properties.Settings.Default.autovahaConnectionString);
             System.Data.SqlServerCe.SqlCeCommand cmd = con.CreateCommand();
@@ -22,13 +21,8 @@ namespace autovaha.Tridy
                 con.Open();
                 // When no AppInfo row matches, ExecuteScalar returns null, which reads as an empty
                 // string.
-                strvysledek = Convert.ToString(cmd.ExecuteScalar());
-                nalezeno = strvysledek;
+                nalezeno = Convert.ToString(cmd.ExecuteScalar());
 
-            }
-            catch (Exception)
-            {
-                throw;
             }
             finally
             {
@@ -44,7 +38,6 @@ namespace autovaha.Tridy
         public static string vratNazevZbozi(string klic)
         {
             string nalezeno = "";
-            string strvysledek = "";
 
             System.Data.SqlServerCe.SqlCeConnection con = new System.Data.SqlServerCe.SqlCeConnection(autovaha.Properties.Settings.Default.autovahaConnectionString);
             System.Data.SqlServerCe.SqlCeCommand cmd = con.CreateCommand();
@@ -56,13 +49,8 @@ namespace autovaha.Tridy
                 con.Open();
                 // A missing goods id, like a missing key in vratAppInfo, comes back as an empty
                 // string.
-                strvysledek = Convert.ToString(cmd.ExecuteScalar());
-                nalezeno = strvysledek;
+                nalezeno = Convert.ToString(cmd.ExecuteScalar());
 
-            }
-            catch (Exception)
-            {
-                throw;
             }
             finally
             {
@@ -76,7 +64,6 @@ namespace autovaha.Tridy
         public static string vratNazevFirmy(string klic)
         {
             string nalezeno = "";
-            string strvysledek = "";
 
             System.Data.SqlServerCe.SqlCeConnection con = new System.Data.SqlServerCe.SqlCeConnection(autovaha.Properties.Settings.Default.autovahaConnectionString);
             System.Data.SqlServerCe.SqlCeCommand cmd = con.CreateCommand();
@@ -87,13 +74,8 @@ namespace autovaha.Tridy
                 cmd.Parameters.AddWithValue("@klic", (object)klic ?? DBNull.Value);
                 con.Open();
                 // A missing company id comes back as an empty string.
-                strvysledek = Convert.ToString(cmd.ExecuteScalar());
-                nalezeno = strvysledek;
+                nalezeno = Convert.ToString(cmd.ExecuteScalar());
 
-            }
-            catch (Exception)
-            {
-                throw;
             }
             finally
             {
@@ -106,7 +88,6 @@ namespace autovaha.Tridy
         public static string zapisAppInfo(string klic, string hodnota)
         {
             string nalezeno = "";
-            string strvysledek = "";
 
             System.Data.SqlServerCe.SqlCeConnection con = new System.Data.SqlServerCe.SqlCeConnection(autovaha.Properties.Settings.Default.autovahaConnectionString);
             System.Data.SqlServerCe.SqlCeCommand cmd = con.CreateCommand();
@@ -119,8 +100,7 @@ namespace autovaha.Tridy
                 con.Open();
                 // The method returns the number of rows updated, "0" when no row matched, and an
                 // empty string when the update fails.
-                strvysledek = cmd.ExecuteNonQuery().ToString();
-                nalezeno = strvysledek;
+                nalezeno = cmd.ExecuteNonQuery().ToString();
 
             }
             catch (Exception)
@@ -195,10 +175,6 @@ namespace autovaha.Tridy
                 if (stravrat!="") vysledek = true;
 
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 con.Close();
@@ -227,10 +203,6 @@ namespace autovaha.Tridy
                 if (stravrat != "") cisloDokladu = Convert.ToInt32(stravrat);
 
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 con.Close();
@@ -242,7 +214,7 @@ namespace autovaha.Tridy
         //počet řádků v tabulce váhy
         public static int PocetDokladuVazeni()
         {
-            int cisloDokladu = 0;
+            int pocet = 0;
             string stravrat = "";
 
             System.Data.SqlServerCe.SqlCeConnection con = new System.Data.SqlServerCe.SqlCeConnection(autovaha.Properties.Settings.Default.autovahaConnectionString);
@@ -254,19 +226,15 @@ namespace autovaha.Tridy
                 cmd.CommandText = "select count(*) FROM Vazeni";
                 con.Open();
                 stravrat = cmd.ExecuteScalar().ToString();
-                cisloDokladu = Convert.ToInt32(stravrat);
+                pocet = Convert.ToInt32(stravrat);
 
-            }
-            catch (Exception)
-            {
-                throw;
             }
             finally
             {
                 con.Close();
             }
 
-            return cisloDokladu;
+            return pocet;
         }
 
     }
