@@ -253,9 +253,9 @@ namespace autovaha.Tridy
                 string vse = "";
                 for (int i = 0; i < dgv.Columns.Count; i++)
                 {
-                    if (vse.IndexOf(dgv.Columns[i].HeaderText.ToString() + ";") == -1 & dgv.Columns[i].HeaderText.ToString().Trim() != "")
+                    if (vse.IndexOf(dgv.Columns[i].HeaderText + ";") == -1 & dgv.Columns[i].HeaderText.Trim() != "")
                     {
-                        vse += dgv.Columns[i].HeaderText.ToString() + ";";
+                        vse += dgv.Columns[i].HeaderText + ";";
                     }
                 }
 
@@ -268,17 +268,17 @@ namespace autovaha.Tridy
                     vZobrazeneSloupce[0] = zobrazeneSloupce;
                 }
 
-                string a = "";
+                string platneSloupce = "";
                 for (int x = 0; x < vZobrazeneSloupce.Length; x++)
                 {
                     // Names with no matching header are dropped, which keeps display indexes
                     // packed; e.g. "X;A;Q;B" with no Q column gives X at 0, A at 1, B at 2.
-                    if (vse.IndexOf(vZobrazeneSloupce[x] + ";") > -1) a += vZobrazeneSloupce[x] + ";";
+                    if (vse.IndexOf(vZobrazeneSloupce[x] + ";") > -1) platneSloupce += vZobrazeneSloupce[x] + ";";
                 }
 
                 // The trailing ";" leaves one empty last element; it matches no column because
                 // empty headers are skipped below.
-                vZobrazeneSloupce = a.Split(';');
+                vZobrazeneSloupce = platneSloupce.Split(';');
 
                 // Every column is hidden first, so a column missing from the list stays hidden.
                 for (int f = 0; f < dgv.Columns.Count; f++) dgv.Columns[f].Visible = false;
@@ -288,7 +288,7 @@ namespace autovaha.Tridy
                     bool ne = false;
                     for (int f = 0; f < dgv.Columns.Count; f++)
                     {
-                        if (vZobrazeneSloupce[n] == dgv.Columns[f].HeaderText.ToString() && !ne && dgv.Columns[f].HeaderText.ToString().Trim() != "")
+                        if (vZobrazeneSloupce[n] == dgv.Columns[f].HeaderText && !ne && dgv.Columns[f].HeaderText.Trim() != "")
                         {
                             if (vZobrazeneSloupce[n].ToUpper() == "X")
                                 dgv.Columns[f].ReadOnly = false;
@@ -313,19 +313,18 @@ namespace autovaha.Tridy
         {
             if (uzivatelskeNastaveniSloupcu.Trim() != "")
             {
-                string sss = uzivatelskeNastaveniSloupcu.Trim();
-                string[] VYSLEDEK_DRUHY;
-                string[] Jednotlive_sloupce = sss.Split(';');
+                string[] jedna_polozka;
+                string[] Jednotlive_sloupce = uzivatelskeNastaveniSloupcu.Trim().Split(';');
                 for (int i = 0; i < Jednotlive_sloupce.Length; i++)
                 {
                     string naz_sl = Jednotlive_sloupce[i];
-                    VYSLEDEK_DRUHY = naz_sl.Split('#');
-                    if (VYSLEDEK_DRUHY.Length == 2)
+                    jedna_polozka = naz_sl.Split('#');
+                    if (jedna_polozka.Length == 2)
                     {
 
                         try
                         {
-                            dgv.Columns[VYSLEDEK_DRUHY[0]].Width = Convert.ToInt32(VYSLEDEK_DRUHY[1]);
+                            dgv.Columns[jedna_polozka[0]].Width = Convert.ToInt32(jedna_polozka[1]);
                         }
                         catch (Exception)
                         {
@@ -353,8 +352,7 @@ namespace autovaha.Tridy
             }
             else
             {
-                string sss = stary.Trim();
-                string[] Jednotlive_sloupce = sss.Split(';');
+                string[] Jednotlive_sloupce = stary.Trim().Split(';');
                 for (int i = 0; i < Jednotlive_sloupce.Length; i++)
                 {
                     string naz_sl = Jednotlive_sloupce[i];
@@ -388,7 +386,7 @@ namespace autovaha.Tridy
             {
                 if (dgv.Columns[i].Visible)
                 {
-                    novy = novy + dgv.Columns[i].Name.ToString() + "#" + dgv.Columns[i].DisplayIndex + "#" + dgv.Columns[i].Width + ";";
+                    novy = novy + dgv.Columns[i].Name + "#" + dgv.Columns[i].DisplayIndex + "#" + dgv.Columns[i].Width + ";";
 
                 }
             }
@@ -405,22 +403,21 @@ namespace autovaha.Tridy
         {
             if (uzivatelskeNastaveniSloupcu.Trim() != "")
             {
-                string sss = uzivatelskeNastaveniSloupcu.Trim();
-                string[] VYSLEDEK_DRUHY;
-                string[] Jednotlive_sloupce = sss.Split(';');
+                string[] jedna_polozka;
+                string[] Jednotlive_sloupce = uzivatelskeNastaveniSloupcu.Trim().Split(';');
                 for (int i = 0; i < Jednotlive_sloupce.Length; i++)
                 {
                     string naz_sl = Jednotlive_sloupce[i];
-                    VYSLEDEK_DRUHY = naz_sl.Split('#');
-                    if (VYSLEDEK_DRUHY.Length == 3)
+                    jedna_polozka = naz_sl.Split('#');
+                    if (jedna_polozka.Length == 3)
                     {
 
                         try
                         {
                             // Display indexes are set in list order, so a later entry can shift
                             // columns placed earlier.
-                            dgv.Columns[VYSLEDEK_DRUHY[0]].DisplayIndex = Convert.ToInt32(VYSLEDEK_DRUHY[1]);
-                            dgv.Columns[VYSLEDEK_DRUHY[0]].Width = Convert.ToInt32(VYSLEDEK_DRUHY[2]);
+                            dgv.Columns[jedna_polozka[0]].DisplayIndex = Convert.ToInt32(jedna_polozka[1]);
+                            dgv.Columns[jedna_polozka[0]].Width = Convert.ToInt32(jedna_polozka[2]);
                         }
                         catch (Exception)
                         {
