@@ -44,7 +44,7 @@ namespace autovaha.Tridy
                 // accented letters on the unshifted digit row and digits on Shift, so the digit
                 // keys below map differently. The check assumes the name is at least five
                 // characters long.
-                if (Application.CurrentInputLanguage.Culture.EnglishName.ToString().Substring(0, 5) == "Czech") CZ = true; // jazyk je česky
+                if (Application.CurrentInputLanguage.Culture.EnglishName.Substring(0, 5) == "Czech") CZ = true; // jazyk je česky
 
                 switch (e.KeyCode)
                 {
@@ -291,16 +291,16 @@ namespace autovaha.Tridy
                         hledanyText += "z";
                         break;
                 }
-                // This second switch uses raw key codes for the keys handled after the first
-                // switch. They can add a character after the first switch has already run for the
+                // This second switch handles the minus and slash keys after the first switch.
+                // They can add a character after the first switch has already run for the
                 // same key.
-                switch (e.KeyValue)
+                switch (e.KeyCode)
                 {
-                    case 189:
+                    case Keys.OemMinus:
                         if (CZ) { if (e.Shift == true) hledanyText += "%"; else hledanyText += "="; }
                         else { if (e.Shift == true) hledanyText += "_"; else hledanyText += "-"; }
                         break;
-                    case 191:
+                    case Keys.OemQuestion:
                         if (CZ) { if (e.Shift == true) hledanyText += "_"; else hledanyText += "-"; }
                         else { if (e.Shift == true) hledanyText += "?"; else hledanyText += "/"; }
                         break;
@@ -324,7 +324,7 @@ namespace autovaha.Tridy
                 DataTable dtk = ds.Tables[tabulka];
                 int kol = hledanyText.Length;
                 typ = dgv.CurrentCell.OwningColumn.ValueType.ToString();
-                sloupec = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString();
+                sloupec = dgv.CurrentCell.OwningColumn.DataPropertyName;
                 if (typ == "System.String") // jde o výhledávání do textu
                 {
                     // A text column is matched by prefix. With the text "ab", kol is 2 and the
@@ -332,18 +332,17 @@ namespace autovaha.Tridy
                     // text cannot end the literal early.
                     kde = "SUBSTRING(" + sloupec + ",1," + kol.ToString() + ") = '" + hledanyText.Replace("'", "''") + "'";
                 }
-                else kde = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString() + " = '" + hledanyText.Replace("'", "''") + "'";
+                else kde = dgv.CurrentCell.OwningColumn.DataPropertyName + " = '" + hledanyText.Replace("'", "''") + "'";
                 try
                 {
-                    string kdeFiltr = "";
-                    kdeFiltr = kde;
+                    string kdeFiltr = kde;
                     // The typed condition is ANDed with the binding source's own filter, so the
                     // jump only lands on a row that is actually visible in the grid.
                     if (bs.Filter != "" && bs.Filter != null) kdeFiltr = "(" + kde + ") AND (" + bs.Filter + ")";
                     // Rows are sorted by the searched column, so the first match is the smallest
                     // matching value, not the row nearest the current position.
-                    DataRow[] pocetRadku = dtk.Select(kdeFiltr, sloupec);
-                    foreach (DataRow drow in pocetRadku)
+                    DataRow[] nalezeneRadky = dtk.Select(kdeFiltr, sloupec);
+                    foreach (DataRow drow in nalezeneRadky)
                     {
                         // Only the first match's ID is needed. When nothing matches, hod stays
                         // empty, and Find is then expected to return -1 so the position is left
@@ -379,18 +378,18 @@ namespace autovaha.Tridy
                 // The current cell decides which column is searched, so a cell must be selected
                 // before this is called.
                 typ = dgv.CurrentCell.OwningColumn.ValueType.ToString();
-                sloupec = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString();
+                sloupec = dgv.CurrentCell.OwningColumn.DataPropertyName;
                 if (typ == "System.String") // jde o výhledávání do textu
                 {
                     kde = "SUBSTRING(" + sloupec + ",1," + kol.ToString() + ") = '" + hledej.Replace("'", "''") + "'";
                 }
-                else kde = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString() + " = '" + hledej.Replace("'", "''") + "'";
+                else kde = dgv.CurrentCell.OwningColumn.DataPropertyName + " = '" + hledej.Replace("'", "''") + "'";
                 // As in DataGridView_KeyDown, only rows the binding source shows can be found.
                 if (bs.Filter != "" && bs.Filter != null) kde = "(" + kde + ") AND (" + bs.Filter + ")";
                 try
                 {
-                    DataRow[] pocetRadku = dtk.Select(kde, sloupec);
-                    foreach (DataRow drow in pocetRadku)
+                    DataRow[] nalezeneRadky = dtk.Select(kde, sloupec);
+                    foreach (DataRow drow in nalezeneRadky)
                     {
                         hod = drow[sloupecID].ToString();
                         break;
@@ -420,8 +419,8 @@ namespace autovaha.Tridy
                 if (bs.Filter != "" && bs.Filter != null) kde = "(" + kde + ") AND (" + bs.Filter + ")";
                 try
                 {
-                    DataRow[] pocetRadku = dtk.Select(kde, "Popis");
-                    foreach (DataRow drow in pocetRadku)
+                    DataRow[] nalezeneRadky = dtk.Select(kde, "Popis");
+                    foreach (DataRow drow in nalezeneRadky)
                     {
                         hod = drow[sloupecID].ToString();
                         break;
