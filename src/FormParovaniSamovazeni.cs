@@ -38,25 +38,23 @@ namespace autovaha {
             // unsaved IDPar edits would not be checked.
             ulozZmeny();
             samovazeniKontrolaTableAdapter.Fill(dataSetVstup.samovazeniKontrola);
-            System.Data.DataTable dataTable = dataSetVstup.Tables["samovazeniKontrola"];
             // Rows whose pocet differs from 1 are reported by their IDPar value.
-            System.Data.DataRow[] rows = dataTable.Select("pocet<>1");
+            System.Data.DataRow[] chybnePary = dataSetVstup.Tables["samovazeniKontrola"].Select("pocet<>1");
 
             string hlaska = "";
 
-            foreach (System.Data.DataRow dr1 in rows) {
+            foreach (System.Data.DataRow dr1 in chybnePary) {
                 hlaska += dr1[dataSetVstup.samovazeniKontrola.IDParColumn.ColumnName].ToString() + ", ";
             }
 
             string hlaskaSameId = "";
             string hlaskaNotId = "";
 
-            System.Data.DataTable dataTable1 = dataSetVstup.Tables["samovazeni"];
             // IDPar values 0 and -1 mean "not paired" and are not checked. Any other value must
             // name an existing ID other than the row's own.
-            System.Data.DataRow[] rows1 = dataTable1.Select("(IDPar<>-1)and(IDPar <> 0)");
+            System.Data.DataRow[] kontrolovane = dataSetVstup.Tables["samovazeni"].Select("(IDPar<>-1)and(IDPar <> 0)");
 
-            foreach (System.Data.DataRow dr1 in rows1) {
+            foreach (System.Data.DataRow dr1 in kontrolovane) {
                 //test Id == IDPar
                 if (Convert.ToInt32(dr1[dataSetVstup.samovazeni.IDColumn.ColumnName]) == Convert.ToInt32(dr1[dataSetVstup.samovazeni.IDParColumn.ColumnName]))
                     hlaskaSameId += dr1[dataSetVstup.samovazeniKontrola.IDParColumn.ColumnName].ToString() + ", ";
@@ -80,21 +78,20 @@ namespace autovaha {
                 if (MessageBox.Show("Vytvořit kompletní vážní lístky", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes) {
 
                     //párovaná vážení
-                    System.Data.DataTable dataTable2 = dataSetVstup.Tables["samovazeni"];
-                    System.Data.DataRow[] rows2 = dataTable2.Select("(IDPar<>-1)and(IDPar <> 0)");
+                    System.Data.DataRow[] parovane = dataSetVstup.Tables["samovazeni"].Select("(IDPar<>-1)and(IDPar <> 0)");
 
                     // Clearing Preneseno on every paired row first lets the flag mean "handled in
-                    // this run". When a row's partner is consumed at 501, the flag is set, so the
+                    // this run". When a row's partner is consumed, the flag is set, so the
                     // loop later skips that partner and each pair yields exactly one ticket.
-                    foreach (System.Data.DataRow dr1 in rows2) dr1[dataSetVstup.samovazeni.PrenesenoColumn.ColumnName] = false;
+                    foreach (System.Data.DataRow dr1 in parovane) dr1[dataSetVstup.samovazeni.PrenesenoColumn.ColumnName] = false;
 
-                    foreach (System.Data.DataRow dr1 in rows2) {
+                    foreach (System.Data.DataRow dr1 in parovane) {
 
                         if (Convert.ToBoolean(dr1[dataSetVstup.samovazeni.PrenesenoColumn.ColumnName]) == false) {
-                            System.Data.DataRow dataRow1 = dataSetVstup.vazeniNove.NewRow();
+                            System.Data.DataRow novyListek = dataSetVstup.vazeniNove.NewRow();
 
-                            dataRow1[dataSetVstup.vazeniNove.IDGuidColumn.ColumnName] = Guid.NewGuid();
-                            dataRow1[dataSetVstup.vazeniNove.HotovoColumn.ColumnName] = true;
+                            novyListek[dataSetVstup.vazeniNove.IDGuidColumn.ColumnName] = Guid.NewGuid();
+                            novyListek[dataSetVstup.vazeniNove.HotovoColumn.ColumnName] = true;
                             // If the stored next number is already used as a ticket, numbering
                             // jumps past the highest existing one. Example: setting 120, ticket
                             // 120 exists, last ticket 135, so this ticket gets 136 and the setting
@@ -104,7 +101,7 @@ namespace autovaha {
 
                             }
 
-                            dataRow1[dataSetVstup.vazeniNove.DokladColumn.ColumnName] = Properties.Settings.Default.NasledujiciCisloDokladu;
+                            novyListek[dataSetVstup.vazeniNove.DokladColumn.ColumnName] = Properties.Settings.Default.NasledujiciCisloDokladu;
                             Properties.Settings.Default.NasledujiciCisloDokladu = Properties.Settings.Default.NasledujiciCisloDokladu + 1;
 
                             // The advanced counter is written after every ticket, so numbers
@@ -125,41 +122,41 @@ namespace autovaha {
                                 // The partner row's arrival weight and time fill the ticket's
                                 // departure fields. The current row supplies PrijezdKg and
                                 // CasPrijezd below.
-                                dataRow1[dataSetVstup.vazeniNove.OdjezdKgColumn.ColumnName] = Convert.ToDecimal(dr[dataSetVstup.samovazeni.PrijezdKgColumn.ColumnName]);
-                                dataRow1[dataSetVstup.vazeniNove.CasOdjezdColumn.ColumnName] = Convert.ToDateTime(dr[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
+                                novyListek[dataSetVstup.vazeniNove.OdjezdKgColumn.ColumnName] = Convert.ToDecimal(dr[dataSetVstup.samovazeni.PrijezdKgColumn.ColumnName]);
+                                novyListek[dataSetVstup.vazeniNove.CasOdjezdColumn.ColumnName] = Convert.ToDateTime(dr[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
                                 dr[dataSetVstup.samovazeni.PrenesenoColumn.ColumnName] = true;
                             }
 
                             // samovazeni - odjezd
-                            dataRow1[dataSetVstup.vazeniNove.PrijezdKgColumn.ColumnName] = Convert.ToDecimal(dr1[dataSetVstup.samovazeni.PrijezdKgColumn.ColumnName]);
-                            dataRow1[dataSetVstup.vazeniNove.SPZColumn.ColumnName] = dr1[dataSetVstup.samovazeni.SPZColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.PridanaTaraColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.VyvozColumn.ColumnName] = false;
-                            dataRow1[dataSetVstup.vazeniNove.RucneColumn.ColumnName] = false;
-                            dataRow1[dataSetVstup.vazeniNove.CenaMJColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.VlhkostColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.NecistotyColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.ObsluhaColumn.ColumnName] = -1;
-                            dataRow1[dataSetVstup.vazeniNove.CasPrijezdColumn.ColumnName] = Convert.ToDateTime(dr1[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
+                            novyListek[dataSetVstup.vazeniNove.PrijezdKgColumn.ColumnName] = Convert.ToDecimal(dr1[dataSetVstup.samovazeni.PrijezdKgColumn.ColumnName]);
+                            novyListek[dataSetVstup.vazeniNove.SPZColumn.ColumnName] = dr1[dataSetVstup.samovazeni.SPZColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.PridanaTaraColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.VyvozColumn.ColumnName] = false;
+                            novyListek[dataSetVstup.vazeniNove.RucneColumn.ColumnName] = false;
+                            novyListek[dataSetVstup.vazeniNove.CenaMJColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.VlhkostColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.NecistotyColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.ObsluhaColumn.ColumnName] = -1;
+                            novyListek[dataSetVstup.vazeniNove.CasPrijezdColumn.ColumnName] = Convert.ToDateTime(dr1[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
                             // The note records both source IDs, e.g. "Samoobslužné vážení č.
                             // 12/15" for row 12 paired with 15.
-                            dataRow1[dataSetVstup.vazeniNove.PoznColumn.ColumnName] =
+                            novyListek[dataSetVstup.vazeniNove.PoznColumn.ColumnName] =
                                 "Samoobslužné vážení č. " + dr1[dataSetVstup.samovazeni.IDColumn.ColumnName].ToString() + "/" +
                                 dr1[dataSetVstup.samovazeni.IDParColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.VlhkostHraniceColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.RidicColumn.ColumnName] = dr1[dataSetVstup.samovazeni.RidicColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.DopravceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DopravceColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.FirmaColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.ICOColumn.ColumnName] = dr1[dataSetVstup.samovazeni.ICOColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.DICColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DICColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.FirmaObecColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaObecColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.FirmaPSCColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaPSCColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.KodZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.KodZboziColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.NazevZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.NazevZboziColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.AkceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.AkceColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.MistoUrceniColumn.ColumnName] = dr1[dataSetVstup.samovazeni.MistoUrceniColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.VlhkostHraniceColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.RidicColumn.ColumnName] = dr1[dataSetVstup.samovazeni.RidicColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.DopravceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DopravceColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.FirmaColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.ICOColumn.ColumnName] = dr1[dataSetVstup.samovazeni.ICOColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.DICColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DICColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.FirmaObecColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaObecColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.FirmaPSCColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaPSCColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.KodZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.KodZboziColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.NazevZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.NazevZboziColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.AkceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.AkceColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.MistoUrceniColumn.ColumnName] = dr1[dataSetVstup.samovazeni.MistoUrceniColumn.ColumnName].ToString();
 
-                            dataSetVstup.vazeniNove.Rows.Add(dataRow1);
+                            dataSetVstup.vazeniNove.Rows.Add(novyListek);
                             dr1[dataSetVstup.samovazeni.PrenesenoColumn.ColumnName] = true;
 
                             Validate();
@@ -172,61 +169,59 @@ namespace autovaha {
                     }
 
                     //nepárované
-                    System.Data.DataTable dataTable3 = dataSetVstup.Tables["samovazeni"];
-                  
                     // Rows with IDPar 0 are single tare weighings. Rows with IDPar -1 are not
                     // converted by either loop.
-                    System.Data.DataRow[] rows3 = dataTable3.Select("IDPar = 0");
+                    System.Data.DataRow[] neparovane = dataSetVstup.Tables["samovazeni"].Select("IDPar = 0");
 
-                    foreach (System.Data.DataRow dr1 in rows3) {
+                    foreach (System.Data.DataRow dr1 in neparovane) {
 
                         // Preneseno is not cleared for these rows here, so only rows whose flag is
                         // already false are converted.
                         if (Convert.ToBoolean(dr1[dataSetVstup.samovazeni.PrenesenoColumn.ColumnName]) == false) {
-                            System.Data.DataRow dataRow1 = dataSetVstup.vazeniNove.NewRow();
+                            System.Data.DataRow novyListek = dataSetVstup.vazeniNove.NewRow();
 
-                            dataRow1[dataSetVstup.vazeniNove.IDGuidColumn.ColumnName] = Guid.NewGuid();
-                            dataRow1[dataSetVstup.vazeniNove.HotovoColumn.ColumnName] = true;
+                            novyListek[dataSetVstup.vazeniNove.IDGuidColumn.ColumnName] = Guid.NewGuid();
+                            novyListek[dataSetVstup.vazeniNove.HotovoColumn.ColumnName] = true;
                             if (Tridy.SQLDotazy.ExistujeDoklad(Properties.Settings.Default.NasledujiciCisloDokladu.ToString())) {
                                 Properties.Settings.Default.NasledujiciCisloDokladu = Tridy.SQLDotazy.PosledniDoklad() + 1;
                                 
                             }
                             
-                            dataRow1[dataSetVstup.vazeniNove.DokladColumn.ColumnName] = Properties.Settings.Default.NasledujiciCisloDokladu;
+                            novyListek[dataSetVstup.vazeniNove.DokladColumn.ColumnName] = Properties.Settings.Default.NasledujiciCisloDokladu;
                             Properties.Settings.Default.NasledujiciCisloDokladu = Properties.Settings.Default.NasledujiciCisloDokladu + 1;
                             Tridy.SQLDotazy.zapisAppInfo("NasledujiciCisloDokladu", Properties.Settings.Default.NasledujiciCisloDokladu.ToString());
 
                             // Both weights come from the same row: OdjezdKg (the grid's "Tára"
                             // column) and PrijezdKg. The arrival time stands in for the departure
                             // time.
-                            dataRow1[dataSetVstup.vazeniNove.OdjezdKgColumn.ColumnName] = Convert.ToDecimal(dr1[dataSetVstup.samovazeni.OdjezdKgColumn.ColumnName]);
-                            dataRow1[dataSetVstup.vazeniNove.CasOdjezdColumn.ColumnName] = Convert.ToDateTime(dr1[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
-                            dataRow1[dataSetVstup.vazeniNove.PrijezdKgColumn.ColumnName] = Convert.ToDecimal(dr1[dataSetVstup.samovazeni.PrijezdKgColumn.ColumnName]);
-                            dataRow1[dataSetVstup.vazeniNove.SPZColumn.ColumnName] = dr1[dataSetVstup.samovazeni.SPZColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.PridanaTaraColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.VyvozColumn.ColumnName] = false;
-                            dataRow1[dataSetVstup.vazeniNove.RucneColumn.ColumnName] = false;
-                            dataRow1[dataSetVstup.vazeniNove.CenaMJColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.VlhkostColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.NecistotyColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.ObsluhaColumn.ColumnName] = -1;
-                            dataRow1[dataSetVstup.vazeniNove.CasPrijezdColumn.ColumnName] = Convert.ToDateTime(dr1[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
-                            dataRow1[dataSetVstup.vazeniNove.PoznColumn.ColumnName] =
+                            novyListek[dataSetVstup.vazeniNove.OdjezdKgColumn.ColumnName] = Convert.ToDecimal(dr1[dataSetVstup.samovazeni.OdjezdKgColumn.ColumnName]);
+                            novyListek[dataSetVstup.vazeniNove.CasOdjezdColumn.ColumnName] = Convert.ToDateTime(dr1[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
+                            novyListek[dataSetVstup.vazeniNove.PrijezdKgColumn.ColumnName] = Convert.ToDecimal(dr1[dataSetVstup.samovazeni.PrijezdKgColumn.ColumnName]);
+                            novyListek[dataSetVstup.vazeniNove.SPZColumn.ColumnName] = dr1[dataSetVstup.samovazeni.SPZColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.PridanaTaraColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.VyvozColumn.ColumnName] = false;
+                            novyListek[dataSetVstup.vazeniNove.RucneColumn.ColumnName] = false;
+                            novyListek[dataSetVstup.vazeniNove.CenaMJColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.VlhkostColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.NecistotyColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.ObsluhaColumn.ColumnName] = -1;
+                            novyListek[dataSetVstup.vazeniNove.CasPrijezdColumn.ColumnName] = Convert.ToDateTime(dr1[dataSetVstup.samovazeni.CasPrijezdColumn.ColumnName]);
+                            novyListek[dataSetVstup.vazeniNove.PoznColumn.ColumnName] =
                                 "Samoobslužné vážení č. " + dr1[dataSetVstup.samovazeni.IDColumn.ColumnName].ToString() + "/ tára";
-                            dataRow1[dataSetVstup.vazeniNove.VlhkostHraniceColumn.ColumnName] = 0;
-                            dataRow1[dataSetVstup.vazeniNove.RidicColumn.ColumnName] = dr1[dataSetVstup.samovazeni.RidicColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.DopravceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DopravceColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.FirmaColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.ICOColumn.ColumnName] = dr1[dataSetVstup.samovazeni.ICOColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.DICColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DICColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.FirmaObecColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaObecColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.FirmaPSCColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaPSCColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.KodZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.KodZboziColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.NazevZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.NazevZboziColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.AkceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.AkceColumn.ColumnName].ToString();
-                            dataRow1[dataSetVstup.vazeniNove.MistoUrceniColumn.ColumnName] = dr1[dataSetVstup.samovazeni.MistoUrceniColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.VlhkostHraniceColumn.ColumnName] = 0;
+                            novyListek[dataSetVstup.vazeniNove.RidicColumn.ColumnName] = dr1[dataSetVstup.samovazeni.RidicColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.DopravceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DopravceColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.FirmaColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.ICOColumn.ColumnName] = dr1[dataSetVstup.samovazeni.ICOColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.DICColumn.ColumnName] = dr1[dataSetVstup.samovazeni.DICColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.FirmaObecColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaObecColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.FirmaPSCColumn.ColumnName] = dr1[dataSetVstup.samovazeni.FirmaPSCColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.KodZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.KodZboziColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.NazevZboziColumn.ColumnName] = dr1[dataSetVstup.samovazeni.NazevZboziColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.AkceColumn.ColumnName] = dr1[dataSetVstup.samovazeni.AkceColumn.ColumnName].ToString();
+                            novyListek[dataSetVstup.vazeniNove.MistoUrceniColumn.ColumnName] = dr1[dataSetVstup.samovazeni.MistoUrceniColumn.ColumnName].ToString();
 
-                            dataSetVstup.vazeniNove.Rows.Add(dataRow1);
+                            dataSetVstup.vazeniNove.Rows.Add(novyListek);
                             dr1[dataSetVstup.samovazeni.PrenesenoColumn.ColumnName] = true;
 
                             Validate();
@@ -240,11 +235,10 @@ namespace autovaha {
 
 
                     // smaznai přenesených
-                    System.Data.DataTable dataTable6 = dataSetVstup.Tables["samovazeni"];
                     // Every row flagged as transferred by either loop is deleted. The deletions
                     // reach the database in the single Update below.
-                    System.Data.DataRow[] rows6 = dataTable6.Select("Preneseno=1");
-                    foreach (System.Data.DataRow dr1 in rows6) dr1.Delete();
+                    System.Data.DataRow[] prenesene = dataSetVstup.Tables["samovazeni"].Select("Preneseno=1");
+                    foreach (System.Data.DataRow dr1 in prenesene) dr1.Delete();
                     
                     Validate();
                     samovazeniBindingSource.EndEdit();
