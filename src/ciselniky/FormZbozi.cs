@@ -121,10 +121,10 @@ namespace autovaha.ciselniky
                     dph = Convert.ToInt32(d[dataSetCiselniky.Zbozi.DPHColumn.ColumnName]);
                 else
                     dph = 0;
-                    // Forms printing a ticket with price hide moisture entirely, so the caller
-                    // always gets 0 moisture in that mode.
-                    if (autovaha.Properties.Settings.Default.listekSCenou)
-                        vlhkost = 0;
+                // Forms printing a ticket with price hide moisture entirely, so the caller
+                // always gets 0 moisture in that mode.
+                if (autovaha.Properties.Settings.Default.listekSCenou)
+                    vlhkost = 0;
                 DialogResult = DialogResult.OK;
             }
 
@@ -216,8 +216,7 @@ namespace autovaha.ciselniky
             {
                 // Enter takes over the current product, like a double click; all other keys go to
                 // the shared grid key handler.
-                if (e.KeyCode == Keys.Return)
-                    prevzitButton_Click(new object(), new EventArgs());
+                prevzitButton_Click(new object(), new EventArgs());
             } else
             bubl.DataGridView_KeyDown(sender, e, this, zboziDataGridView, dataSetCiselniky,"Zbozi", "IDZbozi",zboziBindingSource, 0);
         }
