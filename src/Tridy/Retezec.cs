@@ -297,7 +297,7 @@ namespace autovaha.Tridy
             string barcode = "";
             string temp = "";
             int a, b, d = 0;
-            char c = (char)77;
+            char c;
             for (d = 0; d < DataToEncode.Length; d++)
             {
                 c = DataToEncode[d];
@@ -338,11 +338,11 @@ namespace autovaha.Tridy
                 b = Convert.ToInt16(temp);
                 if (b < 94)
                 {
-                    barcode = barcode + (char)((b + 33));
+                    barcode = barcode + (char)(b + 33);
                 }
                 if (b > 93)
                 {
-                    barcode = barcode + (char)((b + 103));
+                    barcode = barcode + (char)(b + 103);
                 }
             }
             barcode = 'Ë' + barcode + 'Ì';
